@@ -1,0 +1,1 @@
+-- MivaTia schema: T-SQL that SQL Server runs as it is.
