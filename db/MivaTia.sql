@@ -74,6 +74,115 @@ CREATE TABLE Packages (
     IsActive BIT DEFAULT 1
 );
 
+CREATE TABLE StudentPackageDetails (
+    StudentPackageDetailsPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    StudentDetailsPrimaryId INT,
+    PackageId INT,
+    ThroughApplyNow BIT DEFAULT 0,
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE PackageUniversities (
+    PackageUniversitiesPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    PackageId INT,
+    UniversityDetailsPrimaryId INT
+);
+
+CREATE TABLE StudentPackagePurchageCoupanDetail (
+    StudentPackagePurchageCoupanDetailPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    CreatedBy NVARCHAR(MAX),
+    CouponCode NVARCHAR(MAX),
+    NoOfUsages INT,
+    PackageId INT,
+    ProductId INT,
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE CounsellingDetails (
+    CounsellingDetailsPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    CounsellingName NVARCHAR(MAX),
+    CounsellingTimeDuration NVARCHAR(MAX),
+    CounsellingCost DECIMAL(18,2),
+    CounsellingDescription NVARCHAR(MAX),
+    LoginName NVARCHAR(MAX),
+    RolesPrimaryId INT,
+    RoleName NVARCHAR(MAX),
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE CounsellingCouponDetails (
+    CounsellingCouponDetailsPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    CounsellingName NVARCHAR(MAX),
+    CounsellingDetailsPrimaryId INT,
+    CouponCode NVARCHAR(MAX),
+    NoOfCoupon INT,
+    StartDate DATETIME,
+    EndDate DATETIME,
+    AllStudent BIT,
+    NewStudent BIT,
+    NewsLetter BIT,
+    LoginName NVARCHAR(MAX),
+    DiscountType NVARCHAR(MAX),
+    DiscountRate DECIMAL(18,2),
+    IsActive BIT DEFAULT 1,
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE CounselorLeave (
+    CounselorLeavePrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    CounselorDetailsPrimaryId INT,
+    LeaveStartDate DATETIME,
+    LeaveEndDate DATETIME,
+    FullDay BIT,
+    LeaveStartTime NVARCHAR(MAX),
+    LeaveEndTime NVARCHAR(MAX),
+    AbsenceType NVARCHAR(MAX),
+    ReasonForLeave NVARCHAR(MAX),
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE ToDo (
+    ToDoPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    Subject NVARCHAR(MAX),
+    Description NVARCHAR(MAX),
+    Responsible NVARCHAR(MAX),
+    ForUniversity NVARCHAR(MAX),
+    Participant NVARCHAR(MAX),
+    Observer NVARCHAR(MAX),
+    Priority NVARCHAR(MAX),
+    DocsRequired BIT,
+    DocumentType NVARCHAR(MAX),
+    UploadDocs NVARCHAR(MAX),
+    Deadline DATETIME,
+    CreatedBy NVARCHAR(MAX),
+    ApplyNowId INT,
+    Comment BIT,
+    CommentRequired BIT,
+    Status NVARCHAR(MAX),
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE ToDoDocuments (
+    ToDoDocumentsPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    ToDoPrimaryId INT,
+    DocumentName NVARCHAR(MAX),
+    DocumentPath NVARCHAR(MAX)
+);
+
+CREATE TABLE ToDoObservers (
+    ToDoObserversPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    ToDoPrimaryId INT,
+    ObserverId NVARCHAR(MAX),
+    ObserverName NVARCHAR(MAX)
+);
+
+CREATE TABLE ToDoParticipants (
+    ToDoParticipantsPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    ToDoPrimaryId INT,
+    ParticipantId NVARCHAR(MAX),
+    ParticipantName NVARCHAR(MAX)
+);
+
 -- Seed rows: master data that no member writes, one INSERT a line.
 INSERT INTO Roles (RoleName) VALUES ('Admin');
 INSERT INTO Roles (RoleName) VALUES ('Counselor');
