@@ -1,0 +1,72 @@
+using System;
+using System.Data;
+using System.Linq;
+using MivaTia.Lib;
+using Xunit;
+
+namespace MivaTia.Tests
+{
+    public class MivaTia_PackagesLibTests
+    {
+        readonly MivaTia_PackagesLib lib = new MivaTia_PackagesLib();
+
+        static int NewRow(string sql, params object[] values)
+        {
+            return Convert.ToInt32(Unique.Scalar(sql + "; SELECT SCOPE_IDENTITY()", values));
+        }
+
+        [Fact]
+        public void BrowsePackages()
+        {
+            Assert.Contains(lib.GetAllPackagesOuterPages().Tables[0].Rows.Cast<DataRow>(), r => (string)r["PackageName"] == "Premium");
+            int id = (int)lib.GetPackagesid("Premium").Tables[0].Rows[0]["PackageId"];
+            Assert.Equal(2, lib.GetProductIDBasedOnPackageIDForPackageCoupanLib(id.ToString()).Tables[0].Rows[0]["ProductId"]);
+        }
+
+        [Fact]
+        public void UniversitiesOfAPackage()
+        {
+            int pack = NewRow("INSERT INTO Packages (PackageName) VALUES (@p0)", Unique.Name("pack"));
+            var names = new[] { Unique.Name("B"), Unique.Name("A") };
+            foreach (var name in names)
+                NewRow("INSERT INTO PackageUniversities (PackageId, UniversityDetailsPrimaryId) VALUES (@p0, @p1)", pack, NewRow("INSERT INTO UniversityDetails (UniversityName) VALUES (@p0)", name));
+            var all = lib.GetUniversityListSortByPackage(pack).Tables[0];
+            Assert.Equal(new[] { names[1], names[0] }, all.Rows.Cast<DataRow>().Select(r => (string)r["UniversityName"]));
+            var page2 = lib.GetUniversityListSortByPackage(pack, 2, 1).Tables[0];
+            Assert.Equal(names[0], Assert.Single(page2.Rows.Cast<DataRow>())["UniversityName"]);
+            Assert.Empty(lib.GetUniversityListSortByPackage(pack, 3, 1).Tables[0].Rows);
+            Assert.Equal(2, lib.BindUniversityListBasedOnPackageForStudentPanelLib(pack).Tables[0].Rows.Count);
+            var flagged = lib.GetUniversityDetailswithCompareAndShortlistthroughpackage("0", pack.ToString()).Tables[0];
+            Assert.All(flagged.Rows.Cast<DataRow>(), r => Assert.Equal(0, r["ShortListed"]));
+        }
+
+        [Fact]
+        public void StudentPackage()
+        {
+            string student = NewRow("INSERT INTO StudentDetails (EmailID) VALUES (@p0)", Unique.Name("s")).ToString();
+            Assert.Equal(1, lib.InsertIntoPackageDetailsOfStudent(student, "1"));
+            Assert.Contains(lib.CheckUserPackageIsExistOrNot().Tables[0].Rows.Cast<DataRow>(), r => r["StudentDetailsPrimaryId"].ToString() == student);
+            Assert.Equal("Basic", lib.GetLastpackDetailByStudent(student).Tables[0].Rows[0]["PackageName"]);
+        }
+
+        [Fact]
+        public void InsertOrUpdateUpdatesTheStudentsRow()
+        {
+            string student = Unique.Name("9");
+            Assert.Equal(1, lib.InsertorUpdateStudentPackageDetail(student, "1"));
+            Assert.Equal(1, lib.InsertorUpdateStudentPackageDetailThroughApplyNow(student, "2"));
+            Assert.Equal(1, Unique.Scalar("SELECT COUNT(*) FROM StudentPackageDetails WHERE StudentDetailsPrimaryId = @p0", student));
+            var last = lib.GetLastpackDetailByStudent(student).Tables[0].Rows[0];
+            Assert.Equal("Premium", last["PackageName"]);
+            Assert.Equal(true, last["ThroughApplyNow"]);
+        }
+
+        [Fact]
+        public void PackageCouponBought()
+        {
+            string coupon = Unique.Name("C");
+            Assert.Equal(1, lib.InsertIntoStudentPackagePurchageCoupanDetailLib("admin", coupon, 3, 2, 2));
+            Assert.Equal(3, Unique.Scalar("SELECT NoOfUsages FROM StudentPackagePurchageCoupanDetail WHERE CouponCode = @p0", coupon));
+        }
+    }
+}
