@@ -19,22 +19,27 @@ sealed class Session(TcpClient client, int spid)
         {
             using (client)
                 while (Read() is (int type, byte[] data))
-                    lock (Program.Gate)
-                        switch (type)
-                        {
-                            case 0x12: Send(0x04, PreLogin()); break;
-                            case 0x10: Send(0x04, Login(data)); break;
-                            case 0x01: Send(0x04, Execute(Encoding.Unicode.GetString(data, Headers(data), data.Length - Headers(data)), new(), false)); break;
-                            case 0x03: Send(0x04, Rpc(data)); break;
-                            case 0x06: Send(0x04, Done(new Buf(), 0xFD, 0x20, 0, 0).ToArray()); break;
-                            case 0x0E: Send(0x04, Done(new Buf(), 0xFD, 0, 0, 0).ToArray()); break;
-                            default: return;
-                        }
+                {
+                    if (type is not (0x12 or 0x10 or 0x01 or 0x03 or 0x06 or 0x0E)) return;
+                    byte[] answer;
+                    lock (Program.Gate) answer = Answer(type, data); // built under the lock, sent outside it
+                    Send(0x04, answer);
+                }
         }
         catch (Exception e) when (e is IOException or SocketException or ObjectDisposedException) { }
         catch (Exception e) { Console.Error.WriteLine($"stand-in: connection {spid}: {e}"); }
         finally { lock (Program.Gate) db?.Dispose(); }
     }
+
+    byte[] Answer(int type, byte[] data) => type switch
+    {
+        0x12 => PreLogin(),
+        0x10 => Login(data),
+        0x01 => Execute(Encoding.Unicode.GetString(data, Headers(data), data.Length - Headers(data)), new(), false),
+        0x03 => Rpc(data),
+        0x06 => Done(new Buf(), 0xFD, 0x20, 0, 0).ToArray(), // attention
+        _ => Done(new Buf(), 0xFD, 0, 0, 0).ToArray(), // transaction manager
+    };
 
     (int, byte[])? Read()
     {
@@ -108,12 +113,16 @@ sealed class Session(TcpClient client, int spid)
         string proc = len == 0xFFFF ? "#" + r.U16() : r.Str(len);
         r.U16(); // option flags
         var ps = new List<(string Name, object Value)>();
-        while (r.P < d.Length && d[r.P] != 0xFF && d[r.P] != 0x80)
+        try
         {
-            string name = r.Str(r.U8());
-            r.U8(); // status flags
-            ps.Add((name, r.Value()));
+            while (r.P < d.Length && d[r.P] != 0xFF && d[r.P] != 0x80)
+            {
+                string name = r.Str(r.U8());
+                r.U8(); // status flags
+                ps.Add((name, r.Value()));
+            }
         }
+        catch (NotSupportedException e) { return Finish(Error(new Buf(), e.Message), true, true); }
         if (proc != "#10" && !proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || ps.Count < 1 || ps[0].Value is not string sql)
             return Finish(Error(new Buf(), $"The stand-in runs only sp_executesql, not {proc}."), true, true);
         return Execute(sql, ps.Skip(2).ToList(), true);
