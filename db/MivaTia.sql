@@ -14,7 +14,8 @@ CREATE TABLE StudentDetails (
     Password NVARCHAR(MAX),
     MobileNumber NVARCHAR(MAX),
     IsActive BIT DEFAULT 1,
-    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP,
+    CounselorDetailsPrimaryId INT
 );
 
 CREATE TABLE CounselorDetails (
@@ -27,7 +28,16 @@ CREATE TABLE CounselorDetails (
     MobileNumber NVARCHAR(MAX),
     RolesPrimaryId INT,
     IsActive BIT DEFAULT 1,
-    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP,
+    Name NVARCHAR(MAX),
+    RoleName NVARCHAR(MAX),
+    LoginType NVARCHAR(MAX),
+    CounsellingType NVARCHAR(MAX),
+    CounselorImagePath NVARCHAR(MAX),
+    Description NVARCHAR(MAX),
+    ReferCode NVARCHAR(MAX),
+    WizIqTeacherId NVARCHAR(MAX),
+    CreateUser NVARCHAR(MAX)
 );
 
 CREATE TABLE CountryDetails (
@@ -55,7 +65,16 @@ CREATE TABLE UniversityAdminDetails (
     Password NVARCHAR(MAX),
     IsActive BIT DEFAULT 1,
     IsClassified BIT DEFAULT 0,
-    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP,
+    FirstName NVARCHAR(MAX),
+    LastName NVARCHAR(MAX),
+    MobileNumber NVARCHAR(MAX),
+    ProfileImagePath NVARCHAR(MAX),
+    UserName NVARCHAR(MAX),
+    LoginMedian NVARCHAR(MAX),
+    PlanName NVARCHAR(MAX),
+    UniversityName NVARCHAR(MAX),
+    LoginName NVARCHAR(MAX)
 );
 
 CREATE TABLE UniversityOfferCourses (
@@ -107,7 +126,8 @@ CREATE TABLE CounsellingDetails (
     LoginName NVARCHAR(MAX),
     RolesPrimaryId INT,
     RoleName NVARCHAR(MAX),
-    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP,
+    Tax DECIMAL(18,2)
 );
 
 CREATE TABLE CounsellingCouponDetails (
@@ -183,8 +203,110 @@ CREATE TABLE ToDoParticipants (
     ParticipantName NVARCHAR(MAX)
 );
 
+CREATE TABLE CounselorAssignDetail (
+    CounselorAssignDetailPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    CounselorDetailsPrimaryId INT,
+    CounsellingCouponDetailsPrimaryId INT
+);
+
+CREATE TABLE PagesDetails (
+    PagesDetailsPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    PageName NVARCHAR(MAX),
+    PageUrl NVARCHAR(MAX)
+);
+
+CREATE TABLE CounselorPageAccess (
+    CounselorPageAccessPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    CounselorDetailsPrimaryId INT,
+    PagesDetailsPrimaryId INT
+);
+
+CREATE TABLE GetGuidanceEnquiry (
+    GetGuidanceEnquiryPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    LoginType NVARCHAR(MAX),
+    Message NVARCHAR(MAX),
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE GetGuidanceReply (
+    GetGuidanceReplyPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    StudentLoginType NVARCHAR(MAX),
+    StudentDetailsPrimaryId INT,
+    CounselorLoginType NVARCHAR(MAX),
+    CounselorDetailsPrimaryId INT,
+    GetGuidanceEnquiryPrimaryId INT,
+    EnquiryMessage NVARCHAR(MAX),
+    EnquiryMessageDateAndTime DATETIME,
+    ReplyMessage NVARCHAR(MAX),
+    LoginName NVARCHAR(MAX),
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE StudentApplyNow (
+    StudentApplyNowPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    StudentDetailsPrimaryId INT,
+    UniversityDetailsPrimaryId INT,
+    UniversityName NVARCHAR(MAX),
+    CourseName NVARCHAR(MAX),
+    ApplicationType NVARCHAR(MAX),
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE Conversation (
+    ConversationPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    SenderId NVARCHAR(MAX),
+    ReceiverID NVARCHAR(MAX),
+    ApplicationId INT,
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE AffiliateDetails (
+    AffiliateDetailsPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    Name NVARCHAR(MAX),
+    SlabId INT,
+    LabelName NVARCHAR(MAX),
+    DashboardActive BIT DEFAULT 0,
+    IsConfirmed BIT DEFAULT 0,
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE mst_slab (
+    mst_slabPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    SlabId INT,
+    SlabPoints INT,
+    SlabPercent DECIMAL(18,2)
+);
+
+CREATE TABLE AssociateReferalStudent (
+    AssociateReferalStudentPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    AffiliateDetailsPrimaryId INT,
+    StudentDetailsPrimaryId INT,
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE AffiliateRedeemRequest (
+    AffiliateRedeemRequestPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    AffiliateDetailsPrimaryId INT,
+    RedeemAmount DECIMAL(18,2),
+    IsPaid BIT DEFAULT 0,
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE AffiliateTransaction (
+    AffiliateTransactionPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    AffiliateDetailsPrimaryId INT,
+    AffiliateRedeemRequestPrimaryId INT,
+    RedeemAmount DECIMAL(18,2),
+    TransactionId NVARCHAR(MAX),
+    TransactionDesc NVARCHAR(MAX),
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
 -- Seed rows: master data that no member writes, one INSERT a line.
 INSERT INTO Roles (RoleName) VALUES ('Admin');
 INSERT INTO Roles (RoleName) VALUES ('Counselor');
 INSERT INTO Packages (PackageName, ProductId, Price) VALUES ('Basic', 1, 0);
 INSERT INTO Packages (PackageName, ProductId, Price) VALUES ('Premium', 2, 499);
+INSERT INTO PagesDetails (PageName, PageUrl) VALUES ('Students', 'Students.aspx');
+INSERT INTO PagesDetails (PageName, PageUrl) VALUES ('Counselling Coupons', 'CounsellingCoupons.aspx');
+INSERT INTO PagesDetails (PageName, PageUrl) VALUES ('Guidance Enquiries', 'GuidanceEnquiries.aspx');

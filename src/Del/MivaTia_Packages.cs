@@ -28,7 +28,7 @@ namespace MivaTia.Del
 
         public DataSet GetUniversityDetailswithCompareAndShortlistthroughpackage(string studentid, string packageid)
         {
-            return SqlHelper.GetDataSet("SELECT u.UniversityDetailsPrimaryId, u.UniversityName, (SELECT COUNT(*) FROM ShortListFileds s WHERE s.StudentDetailsPrimaryId = @p0 AND s.UniversityDetailsPrimaryId = u.UniversityDetailsPrimaryId) AS ShortListed FROM UniversityDetails u JOIN PackageUniversities pu ON pu.UniversityDetailsPrimaryId = u.UniversityDetailsPrimaryId WHERE pu.PackageId = @p1 ORDER BY u.UniversityName", studentid, packageid);
+            return SqlHelper.GetDataSet("SELECT u.UniversityDetailsPrimaryId, u.UniversityName, (SELECT COUNT(*) FROM ShortListFileds s WHERE s.StudentDetailsPrimaryId = @p0 AND s.FiledsPrimaryId = u.UniversityDetailsPrimaryId AND s.Type = 'University' AND s.FiledsType = 'Shortlist') AS ShortListed, (SELECT COUNT(*) FROM ShortListFileds s WHERE s.StudentDetailsPrimaryId = @p0 AND s.FiledsPrimaryId = u.UniversityDetailsPrimaryId AND s.Type = 'University' AND s.FiledsType = 'Compare') AS Compared FROM UniversityDetails u JOIN PackageUniversities pu ON pu.UniversityDetailsPrimaryId = u.UniversityDetailsPrimaryId WHERE pu.PackageId = @p1 ORDER BY u.UniversityName", studentid, packageid);
         }
 
         public int InsertIntoPackageDetailsOfStudent(string StdID, string PackageId)
