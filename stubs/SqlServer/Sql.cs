@@ -15,7 +15,7 @@ static class Sql
     {
         var c = new SqliteConnection("Data Source=mivatia;Mode=Memory;Cache=Shared");
         c.Open();
-        c.CreateFunction("tsnorm", (object v, long bit) => Norm(v, bit != 0), isDeterministic: true);
+        c.CreateFunction("tsnorm", (object v, long kind) => Norm(v, kind), isDeterministic: true);
         return c;
     }
 
@@ -54,8 +54,8 @@ static class Sql
         AfterCreate(c, st);
     }
 
-    // For a new table with BIT or DATETIME columns: triggers that turn 'True'/'False'/'1'/'0' into
-    // 1/0 and date text into DateFormat, as SQL Server converts them on the way in.
+    // For a new table with BIT, INT or DATETIME columns: triggers that turn 'True'/'False'/'1'/'0'
+    // into 1/0, '' into 0 and date text into DateFormat, as SQL Server converts them on the way in.
     public static void AfterCreate(SqliteConnection c, string st)
     {
         var m = Regex.Match(st, @"^CREATE\s+TABLE\s+(?:IF\s+NOT\s+EXISTS\s+)?[\[""]?(\w+)", I);
@@ -65,8 +65,8 @@ static class Sql
         using (var q = new SqliteCommand($"SELECT name, upper(type) FROM pragma_table_info('{t}')", c))
         using (var r = q.ExecuteReader())
             while (r.Read())
-                if (r.GetString(1) is "BIT" or "DATE" or "DATETIME" or "DATETIME2" or "SMALLDATETIME")
-                    set.Add($"\"{r.GetString(0)}\" = tsnorm(\"{r.GetString(0)}\", {(r.GetString(1) == "BIT" ? 1 : 0)})");
+                if (r.GetString(1) is "BIT" or "INT" or "DATE" or "DATETIME" or "DATETIME2" or "SMALLDATETIME")
+                    set.Add($"\"{r.GetString(0)}\" = tsnorm(\"{r.GetString(0)}\", {(r.GetString(1) == "BIT" ? 1 : r.GetString(1) == "INT" ? 2 : 0)})");
         if (set.Count == 0) return;
         var body = $"BEGIN UPDATE \"{t}\" SET {string.Join(", ", set)} WHERE rowid = NEW.rowid; END";
         foreach (var ev in new[] { "INSERT", "UPDATE" })
@@ -74,11 +74,12 @@ static class Sql
                 cmd.ExecuteNonQuery();
     }
 
-    static object Norm(object v, bool bit)
+    static object Norm(object v, long kind)
     {
         if (v is not string s) return v;
         s = s.Trim();
-        if (bit) return s.Equals("true", StringComparison.OrdinalIgnoreCase) || s == "1" ? 1L
+        if (kind == 2) return s.Length == 0 ? 0L : v;
+        if (kind == 1) return s.Equals("true", StringComparison.OrdinalIgnoreCase) || s == "1" ? 1L
             : s.Equals("false", StringComparison.OrdinalIgnoreCase) || s == "0" ? 0L : v;
         return Date(s) is DateTime d ? d.ToString(DateFormat, Inv) : v;
     }
@@ -135,7 +136,7 @@ static class Sql
     {
         long l => l != 0,
         double d => d != 0,
-        string s => Norm(s, true) is long l ? l != 0 : null,
+        string s => Norm(s, 1) is long l ? l != 0 : null,
         _ => null,
     };
 
