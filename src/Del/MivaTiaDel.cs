@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 
 namespace MivaTia.Del
 {
-    public partial class MivaTiaDel
+    public class MivaTiaDel
     {
         public DataSet GetAccountLoginDetails(string strUserName, string strPassword)
         {
@@ -837,6 +837,913 @@ namespace MivaTia.Del
         public DataSet SelectAllTeamMember()
         {
             return SqlHelper.GetDataSet("SELECT t.*, w.WebsiteName FROM TeamMember t LEFT JOIN Website w ON w.WebsitePrimaryId = t.WebsitePrimaryId ORDER BY t.WebsitePrimaryId, t.Position");
+        }
+
+        const string Page = ") p WHERE RowNumber BETWEEN (@p0 - 1) * @p1 + 1 AND @p0 * @p1";
+        const string CourseFrom = " FROM UniversityOfferCourses o LEFT JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = o.UniversityDetailsPrimaryId";
+        const string CourseRow = "SELECT ROW_NUMBER() OVER (ORDER BY o.CourseName, o.UniversityOfferCoursesPrimaryId) AS RowNumber, o.*, u.UniversityName AS University" + CourseFrom;
+        static readonly string[] CourseFilters = { "u.CountryDetailsPrimaryId", "o.UniversityDetailsPrimaryId", "o.CourseName" };
+
+        static DataSet Add(string table, string key, string columns, params object[] values)
+        {
+            return SqlHelper.GetDataSet(SqlHelper.InsertSql(table, columns) + "; SELECT * FROM " + table + " WHERE " + key + " = SCOPE_IDENTITY()", values);
+        }
+
+        static object Save(string table, string key, string columns, object id, params object[] values)
+        {
+            var all = new object[values.Length + 1];
+            values.CopyTo(all, 0);
+            all[values.Length] = id;
+            return SqlHelper.ExecuteNonQuery(SqlHelper.UpdateSql(table, columns) + " WHERE " + key + " = @p" + values.Length, all) > 0 ? id : SqlHelper.ExecuteScalar(SqlHelper.InsertSql(table, columns) + "; SELECT SCOPE_IDENTITY()", values);
+        }
+
+        static string New(string table, string where = "")
+        {
+            return SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM " + table + " WHERE COALESCE(IsSeen, 0) = 0" + where).ToString();
+        }
+
+        static DataSet Seen(string table, string where = "")
+        {
+            return SqlHelper.GetDataSet("UPDATE " + table + " SET IsSeen = 1 WHERE COALESCE(IsSeen, 0) = 0" + where);
+        }
+
+        static DataSet ApplyNow(string columns, params object[] values)
+        {
+            return SqlHelper.GetDataSet(SqlHelper.UpdateSql("StudentApplyNow", columns) + " WHERE StudentDetailsPrimaryId = @p" + (values.Length - 2) + " AND UniversityDetailsPrimaryId = @p" + (values.Length - 1), values);
+        }
+
+        public DataSet studentspeakproc(string StudentSpeakId, string imagepath, string description, string stunameadd)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM StudentSpeak WHERE StudentSpeakId = @p0", Save("StudentSpeak", "StudentSpeakId", "ImagePath, Description, StudentName", StudentSpeakId, imagepath, description, stunameadd));
+        }
+
+        public DataSet DeleteStudentspeakData(string StudentDel)
+        {
+            return SqlHelper.GetDataSet("DELETE FROM StudentSpeak WHERE StudentSpeakId = @p0", StudentDel);
+        }
+
+        public DataSet studentselectproc()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM StudentSpeak ORDER BY StudentSpeakId DESC");
+        }
+
+        public DataSet Studentspeakforproduct(string ProductName)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM StudentSpeak WHERE Description LIKE CONCAT('%', @p0, '%') ORDER BY StudentSpeakId DESC", ProductName);
+        }
+
+        public DataSet TeamVisitor(string TeamVisitorName, string TeamVisitorEmail, string TeamVisitorPhone, string TeamVisitorMsg, string TeamVisitorDate, string TeamVisitorTime, string VofficePlace)
+        {
+            return Add("TeamVisitor", "TeamVisitorPrimaryId", "TeamVisitorName, TeamVisitorEmail, TeamVisitorPhone, TeamVisitorMsg, TeamVisitorDate, TeamVisitorTime, VofficePlace", TeamVisitorName, TeamVisitorEmail, TeamVisitorPhone, TeamVisitorMsg, TeamVisitorDate, TeamVisitorTime, VofficePlace);
+        }
+
+        public DataSet ShowVisitorList()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM TeamVisitor ORDER BY TeamVisitorPrimaryId DESC");
+        }
+
+        public DataSet OfficeList(string OfficeName)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM OfficeDetails WHERE OfficeName LIKE CONCAT('%', @p0, '%') ORDER BY OfficeName", OfficeName);
+        }
+
+        public DataSet PostJob(int jobId, string PostJobname, string totalvacancies, string response, string report, string designation, string requirement, string work_schedule, string perk, string date, string Max_Salary, string Min_Salary, string officenamen, string PostJobDescription, string experience, string qualification, string Job_overview, string jobType, string websitetype)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM JobVacancies WHERE JobId = @p0", Save("JobVacancies", "JobId", "PostJobName, TotalVacancies, Responsibility, ReportTo, Designation, Requirement, WorkSchedule, Perk, PostDate, MaxSalary, MinSalary, OfficeName, PostJobDescription, Experience, Qualification, JobOverview, JobType, WebsitePrimaryId", jobId, PostJobname, totalvacancies, response, report, designation, requirement, work_schedule, perk, date, Max_Salary, Min_Salary, officenamen, PostJobDescription, experience, qualification, Job_overview, jobType, websitetype));
+        }
+
+        public DataSet bindofficeDetailforjob()
+        {
+            return SqlHelper.GetDataSet("SELECT OfficeDetailsPrimaryId, OfficeName FROM OfficeDetails ORDER BY OfficeName");
+        }
+
+        public DataSet bindJobVacanciesforjob()
+        {
+            return SqlHelper.GetDataSet("SELECT JobId, PostJobName, OfficeName, TotalVacancies FROM JobVacancies ORDER BY JobId DESC");
+        }
+
+        public DataSet Jobdescription(string jobid)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM JobVacancies WHERE JobId = @p0", jobid);
+        }
+
+        public DataSet Jobdescriptionforwebsite(string websitename)
+        {
+            return SqlHelper.GetDataSet("SELECT j.* FROM JobVacancies j JOIN Website w ON w.WebsitePrimaryId = j.WebsitePrimaryId WHERE w.WebsiteName = @p0 ORDER BY j.JobId DESC", websitename);
+        }
+
+        public DataSet SubmitPostJobByUser(string userName, string UserEmail, string UserPhone, string userMsg, string post, string offce, string resume, string ScheduleDate, string ScheduleTime)
+        {
+            return Add("JobApplied", "JobAppliedPrimaryId", "UserName, UserEmail, UserPhone, UserMsg, Post, Office, Resume, ScheduleDate, ScheduleTime", userName, UserEmail, UserPhone, userMsg, post, offce, resume, ScheduleDate, ScheduleTime);
+        }
+
+        public DataSet Bindjobappliedstudent()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM JobApplied ORDER BY JobAppliedPrimaryId DESC");
+        }
+
+        public DataSet Bindjobappliedwebsite(string websiteid)
+        {
+            return SqlHelper.GetDataSet("SELECT a.* FROM JobApplied a JOIN JobVacancies j ON j.PostJobName = a.Post WHERE j.WebsitePrimaryId = @p0 ORDER BY a.JobAppliedPrimaryId DESC", websiteid);
+        }
+
+        public DataSet ShowJobappliedstudent()
+        {
+            return SqlHelper.GetDataSet("SELECT a.*, j.JobId, j.Designation, j.JobType FROM JobApplied a LEFT JOIN JobVacancies j ON j.PostJobName = a.Post ORDER BY a.JobAppliedPrimaryId DESC");
+        }
+
+        public DataSet DeleteApppliedData(string id)
+        {
+            return SqlHelper.GetDataSet("DELETE FROM JobApplied WHERE JobAppliedPrimaryId = @p0", id);
+        }
+
+        public DataSet DeleteAppliedStudentData(int id)
+        {
+            return SqlHelper.GetDataSet("DELETE FROM JobApplied WHERE JobAppliedPrimaryId = @p0", id);
+        }
+
+        public int InsertUpdateMedia(string MediaChanelName, string MediaChanelLogo, string MediaChenelIdint)
+        {
+            return Save("MediaChannel", "MediaChannelID", "MediaChanelName, MediaChanelLogo", MediaChenelIdint, MediaChanelName, MediaChanelLogo) == null ? 0 : 1;
+        }
+
+        public DataSet ShowAlreadyAddedMedia()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM MediaChannel ORDER BY MediaChannelID DESC");
+        }
+
+        public DataSet MediaLogo()
+        {
+            return SqlHelper.GetDataSet("SELECT MediaChannelID, MediaChanelName, MediaChanelLogo FROM MediaChannel WHERE MediaChanelLogo IS NOT NULL");
+        }
+
+        public DataSet BindMediaChanelName()
+        {
+            return SqlHelper.GetDataSet("SELECT MediaChannelID, MediaChanelName FROM MediaChannel ORDER BY MediaChanelName");
+        }
+
+        public int InsertUpdateMediaMentions(string MediaHeadline, int MediaChanelName, string MediaUrl, string MediamentionId)
+        {
+            return Save("MediaMention", "MediaMentionId", "MediaHeadline, MediaChannelID, MediaUrl", MediamentionId, MediaHeadline, MediaChanelName, MediaUrl) == null ? 0 : 1;
+        }
+
+        public DataSet ShowAlreadyAddedMediaMentions()
+        {
+            return SqlHelper.GetDataSet("SELECT m.*, c.MediaChanelName, c.MediaChanelLogo FROM MediaMention m LEFT JOIN MediaChannel c ON c.MediaChannelID = m.MediaChannelID ORDER BY m.MediaMentionId DESC");
+        }
+
+        public DataSet ShowAlreadyAddedMediaMentions(string MediaChannelID)
+        {
+            return SqlHelper.GetDataSet("SELECT m.*, c.MediaChanelName, c.MediaChanelLogo FROM MediaMention m JOIN MediaChannel c ON c.MediaChannelID = m.MediaChannelID WHERE m.MediaChannelID = @p0 ORDER BY m.MediaMentionId DESC", MediaChannelID);
+        }
+
+        public DataSet DeleteAddedMediaMention(string id)
+        {
+            return SqlHelper.GetDataSet("DELETE FROM MediaMention WHERE MediaMentionId = @p0", id);
+        }
+
+        public DataSet Enquiry(string FirstName, string LastName, string Email, string Phone, string PrefCountry, string Course, string prefyear)
+        {
+            return Add("Enquiry", "EnquiryPrimaryId", "FirstName, LastName, EmailID, Phone, PrefCountry, Course, PrefYear", FirstName, LastName, Email, Phone, PrefCountry, Course, prefyear);
+        }
+
+        public DataSet Bindenquirylist()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM Enquiry ORDER BY EnquiryPrimaryId DESC");
+        }
+
+        public DataSet InsertIntoTableReferFrndEnquiryPopUp(string strfrdName, string strfrdEmailID, string strfrdMobileNumber, string strUseremail)
+        {
+            return Add("ReferFrndEnquiryPopUp", "ReferFrndEnquiryPopUpPrimaryId", "FrdName, FrdEmailID, FrdMobileNumber, UserEmail", strfrdName, strfrdEmailID, strfrdMobileNumber, strUseremail);
+        }
+
+        public DataSet BindReferAfriendlist()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM ReferFrndEnquiryPopUp ORDER BY ReferFrndEnquiryPopUpPrimaryId DESC");
+        }
+
+        public DataSet InsertDownlaodEmail(string Countryid, string DownloadEmail)
+        {
+            return Add("DownloadEmail", "DownloadEmailPrimaryId", "CountryDetailsPrimaryId, EmailID", Countryid, DownloadEmail);
+        }
+
+        public DataSet InsertNewsLetterAndPlanemail(string Name, string EmailType, string phoneno, string EmailId)
+        {
+            return Add("DownloadEmail", "DownloadEmailPrimaryId", "Name, EmailType, PhoneNo, EmailID", Name, EmailType, phoneno, EmailId);
+        }
+
+        public DataSet BindDownloadEmail()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM DownloadEmail WHERE CountryDetailsPrimaryId IS NULL ORDER BY DownloadEmailPrimaryId DESC");
+        }
+
+        public DataSet BindCountryPdfEmail()
+        {
+            return SqlHelper.GetDataSet("SELECT d.*, c.CountryName FROM DownloadEmail d JOIN CountryDetails c ON c.CountryDetailsPrimaryId = d.CountryDetailsPrimaryId ORDER BY d.DownloadEmailPrimaryId DESC");
+        }
+
+        public DataSet downloadpdf()
+        {
+            return SqlHelper.GetDataSet("SELECT w.*, d.PdfDetailName, s.FirstName, s.LastName, s.EmailID FROM PdfDownload w LEFT JOIN PdfDetails d ON d.PdfDetailsPrimaryId = w.PdfDetailsPrimaryId LEFT JOIN StudentDetails s ON s.StudentDetailsPrimaryId = w.StudentDetailsPrimaryId ORDER BY w.PdfDownloadPrimaryId DESC");
+        }
+
+        public DataSet BindClicktocall()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM StudentCallDetails ORDER BY StudentCallDetailsPrimaryId DESC");
+        }
+
+        public DataSet BindGetGuidance()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM GetGuidanceEnquiry ORDER BY GetGuidanceEnquiryPrimaryId DESC");
+        }
+
+        public DataSet BindContactUs()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM ContactUs ORDER BY ContactUsPrimaryId DESC");
+        }
+
+        public DataSet insertindex(string tab1, string tab2, string tab3, string tab4, string emailid, DataTable countryid)
+        {
+            foreach (DataRow row in countryid.Rows)
+                SqlHelper.ExecuteNonQuery(SqlHelper.InsertSql("IndexEnquiry", "Tab1, Tab2, Tab3, Tab4, EmailID, CountryDetailsPrimaryId"), tab1, tab2, tab3, tab4, emailid, row[0]);
+            return SqlHelper.GetDataSet("SELECT * FROM IndexEnquiry WHERE EmailID = @p0 ORDER BY IndexEnquiryPrimaryId", emailid);
+        }
+
+        public DataSet Countrytool(string subject, string level, string budget, string email)
+        {
+            return SqlHelper.GetDataSet(SqlHelper.InsertSql("CountryTool", "Subject, CourseLevel, Budget, EmailID") + "; SELECT DISTINCT c.CountryDetailsPrimaryId, c.CountryName FROM CountryDetails c JOIN UniversityDetails u ON u.CountryDetailsPrimaryId = c.CountryDetailsPrimaryId JOIN UniversityOfferCourses o ON o.UniversityDetailsPrimaryId = u.UniversityDetailsPrimaryId WHERE o.CourseName LIKE CONCAT('%', @p0, '%') ORDER BY c.CountryName", subject, level, budget, email);
+        }
+
+        public DataSet ServiceForOnlineTest(string Name, string Email, string Phone, string Course, string URL)
+        {
+            return Add("AbroadServices", "AbroadServicesPrimaryId", "Name, EmailID, Phone, Course, URL", Name, Email, Phone, Course, URL);
+        }
+
+        public DataSet ServiceAccomodation(string StudentName, string Email, string Phone, string CountryName, string CityName, string URL)
+        {
+            return Add("AbroadServices", "AbroadServicesPrimaryId", "Name, EmailID, Phone, CountryName, CityName, URL", StudentName, Email, Phone, CountryName, CityName, URL);
+        }
+
+        public void MivaTiaEducationLoan(string StudentName, string Email, string Phone, string UniversityName, string LoanAmount)
+        {
+            SqlHelper.ExecuteNonQuery(SqlHelper.InsertSql("EducationLoan", "StudentName, EmailID, Phone, UniversityName, LoanAmount"), StudentName, Email, Phone, UniversityName, LoanAmount);
+        }
+
+        public DataSet EducationLoan()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM EducationLoan ORDER BY EducationLoanPrimaryId DESC");
+        }
+
+        public DataSet BindAbroadservices()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM AbroadServices ORDER BY AbroadServicesPrimaryId DESC");
+        }
+
+        public DataSet visapriceinformation(string countryid)
+        {
+            return SqlHelper.GetDataSet("SELECT CountryDetailsPrimaryId, CountryName, VisaPrice FROM CountryDetails WHERE CountryDetailsPrimaryId = @p0", countryid);
+        }
+
+        public void Insertvisaguidancedetail(string studentid, string visaprice, string countryid, string universityname, string paymentstatus)
+        {
+            SqlHelper.ExecuteNonQuery(SqlHelper.InsertSql("VisaGuidanceDetail", "StudentDetailsPrimaryId, VisaPrice, CountryDetailsPrimaryId, UniversityName, PaymentStatus"), studentid, visaprice, countryid, universityname, paymentstatus);
+        }
+
+        public DataSet Getvisadetail(string filtervalue)
+        {
+            return SqlHelper.GetDataSet("SELECT CountryDetailsPrimaryId, CountryName, VisaPrice, VisaDescription FROM CountryDetails WHERE CountryName LIKE CONCAT('%', @p0, '%') ORDER BY CountryName", filtervalue);
+        }
+
+        public string CountEnquiryList()
+        {
+            return New("Enquiry");
+        }
+
+        public string CountReferStuList()
+        {
+            return New("ReferFrndEnquiryPopUp");
+        }
+
+        public string CountAllVisitorList()
+        {
+            return New("TeamVisitor");
+        }
+
+        public string CountAllJobApplied()
+        {
+            return New("JobApplied");
+        }
+
+        public DataSet UpdateEnquiryCount()
+        {
+            return SqlHelper.GetDataSet("UPDATE Enquiry SET IsSeen = 1; UPDATE ReferFrndEnquiryPopUp SET IsSeen = 1");
+        }
+
+        public string CountSignUpList()
+        {
+            return New("StudentDetails");
+        }
+
+        public DataSet UpdateSignUpStuCount()
+        {
+            return Seen("StudentDetails");
+        }
+
+        public string CountPaymentlist()
+        {
+            return New("PayuPayment");
+        }
+
+        public DataSet UpdatePayment()
+        {
+            return Seen("PayuPayment");
+        }
+
+        public string CountcallDetailslist()
+        {
+            return New("StudentCallDetails");
+        }
+
+        public DataSet UpdateCalldetails()
+        {
+            return Seen("StudentCallDetails");
+        }
+
+        public string CountAStudentsList()
+        {
+            return New("StudentApplyNow");
+        }
+
+        public DataSet UpdateAppliedStudents()
+        {
+            return Seen("StudentApplyNow");
+        }
+
+        public DataSet UpdateVisitorsList()
+        {
+            return Seen("TeamVisitor");
+        }
+
+        public DataSet UpdateAllJobApplier()
+        {
+            return Seen("JobApplied");
+        }
+
+        public DataSet UpdateTblStudentEnquiry()
+        {
+            return Seen("tblStudentEnquiry");
+        }
+
+        public DataSet UpdateToDoDetail()
+        {
+            return Seen("ToDo");
+        }
+
+        public string CountToDos()
+        {
+            return New("ToDo");
+        }
+
+        public string CountConversations()
+        {
+            return New("Conversation");
+        }
+
+        public DataSet UpdateConversations()
+        {
+            return Seen("Conversation");
+        }
+
+        public string CountlblGetGuidance()
+        {
+            return New("GetGuidanceEnquiry");
+        }
+
+        public string CountRefferalStudent()
+        {
+            return New("RefralFrnd");
+        }
+
+        public string CountUniversityClaims()
+        {
+            return New("UniversityClaims");
+        }
+
+        public string CountlblStudentEnquiry()
+        {
+            return New("tblStudentEnquiry");
+        }
+
+        public string downloadpdfemail()
+        {
+            return New("DownloadEmail", " AND CountryDetailsPrimaryId IS NOT NULL");
+        }
+
+        public DataSet UpdateGetGuidance()
+        {
+            return Seen("GetGuidanceEnquiry");
+        }
+
+        public DataSet UpdateTblStudentRefferalList()
+        {
+            return Seen("RefralFrnd");
+        }
+
+        public DataSet UpdateUniversityClaimList()
+        {
+            return Seen("UniversityClaims");
+        }
+
+        public DataSet UpdateDownloadpdfEmailt()
+        {
+            return Seen("DownloadEmail", " AND CountryDetailsPrimaryId IS NOT NULL");
+        }
+
+        public DataSet BindUniversityClaims()
+        {
+            return SqlHelper.GetDataSet("SELECT c.*, u.UniversityName FROM UniversityClaims c LEFT JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = c.UniversityDetailsPrimaryId ORDER BY c.UniversityClaimsPrimaryId DESC");
+        }
+
+        public void InsertorUpdateTodo(string ToDoDetailsPrimaryID, string strSubject, string strDescrition, string strResponsible, string strResponsibleType, string strParticipant, string strParticipantType, string strObserver, string strObserverType, string strPriority, string strDocsRequired, string strUploadedDocs, string strUploadedDocsFile, string strStatus, string strDeadLine, string strCreatedBy, string strModifiedBy, string strModifiedDate)
+        {
+            Save("ToDo", "ToDoPrimaryId", "Subject, Description, Responsible, ResponsibleType, Participant, ParticipantType, Observer, ObserverType, Priority, DocsRequired, UploadDocs, UploadDocsFile, Status, Deadline, CreatedBy, ModifiedBy, ModifiedDate", ToDoDetailsPrimaryID, strSubject, strDescrition, strResponsible, strResponsibleType, strParticipant, strParticipantType, strObserver, strObserverType, strPriority, strDocsRequired, strUploadedDocs, strUploadedDocsFile, strStatus, strDeadLine, strCreatedBy, strModifiedBy, strModifiedDate);
+        }
+
+        public DataSet ShowToDoList()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM ToDo ORDER BY ToDoPrimaryId DESC");
+        }
+
+        public DataSet IncompleteShowToDoList()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM ToDo WHERE COALESCE(Status, '') <> 'Completed' ORDER BY Deadline");
+        }
+
+        public DataSet CompleteShowToDoList()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM ToDo WHERE Status = 'Completed' ORDER BY ToDoPrimaryId DESC");
+        }
+
+        public DataSet allShowToDoList()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM ToDo ORDER BY ToDoPrimaryId DESC; SELECT * FROM ToDoParticipants; SELECT * FROM ToDoObservers");
+        }
+
+        public DataSet Counselortodolist(string counsellorid)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM ToDo WHERE Responsible = @p0 OR CreatedBy = @p0 OR ToDoPrimaryId IN (SELECT ToDoPrimaryId FROM ToDoParticipants WHERE ParticipantId = @p0) ORDER BY ToDoPrimaryId DESC", counsellorid);
+        }
+
+        public DataSet UniversityAdmintodolist(string UniversityAdminDetailsPrimaryId)
+        {
+            return SqlHelper.GetDataSet("SELECT t.* FROM ToDo t JOIN UniversityAdminDetails a ON CAST(a.UniversityDetailsPrimaryId AS NVARCHAR(MAX)) = t.ForUniversity WHERE a.UniversityAdminDetailsPrimaryId = @p0 ORDER BY t.ToDoPrimaryId DESC", UniversityAdminDetailsPrimaryId);
+        }
+
+        public DataSet DeleteToDoFromAdminPanel(short DelToDo)
+        {
+            return SqlHelper.GetDataSet("DELETE FROM ToDoDocuments WHERE ToDoPrimaryId = @p0; DELETE FROM ToDoParticipants WHERE ToDoPrimaryId = @p0; DELETE FROM ToDoObservers WHERE ToDoPrimaryId = @p0; DELETE FROM ToDo WHERE ToDoPrimaryId = @p0", DelToDo);
+        }
+
+        public DataSet GetCommentForToDo(int ToDoId)
+        {
+            return SqlHelper.GetDataSet("SELECT ToDoPrimaryId, Subject, Status, StudentComment FROM ToDo WHERE ToDoPrimaryId = @p0", ToDoId);
+        }
+
+        public DataSet BindDocumentList(string DocName)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM ToDoDocuments WHERE DocumentName LIKE CONCAT('%', @p0, '%')", DocName);
+        }
+
+        public DataSet SelectDocumentToDownload(string stdId)
+        {
+            return SqlHelper.GetDataSet("SELECT d.*, t.Subject FROM ToDoDocuments d JOIN ToDo t ON t.ToDoPrimaryId = d.ToDoPrimaryId WHERE t.Responsible = @p0", stdId);
+        }
+
+        public int AddNewTeacher(byte IsActive, byte RolesPrimaryId, string RoleName, string LoginType, string Name, string LoginName, string LoginPassword, string ImagePath, byte TotalNumberOfStudents, DateTime AssignStudentDateTime, string CreateUser, string CreateDate, string ModifyUser, string ModifyDate, string WizIqTecherId)
+        {
+            return SqlHelper.ExecuteNonQuery(SqlHelper.InsertSql("CounselorDetails", "IsActive, RolesPrimaryId, RoleName, LoginType, Name, LoginName, Password, CounselorImagePath, TotalNumberOfStudents, AssignStudentDateTime, CreateUser, CreateDate, ModifyUser, ModifyDate, WizIqTeacherId"), IsActive, RolesPrimaryId, RoleName, LoginType, Name, LoginName, LoginPassword, ImagePath, TotalNumberOfStudents, AssignStudentDateTime, CreateUser, CreateDate, ModifyUser, ModifyDate, WizIqTecherId);
+        }
+
+        public int UpdateCounsellor(string RoleName, string LoginType, string name, string LoginName, string LoginPassword, string Mobile, string WizIqTecherId)
+        {
+            return SqlHelper.ExecuteNonQuery(SqlHelper.UpdateSql("CounselorDetails", "RoleName, LoginType, Name, Password, MobileNumber, WizIqTeacherId") + " WHERE LoginName = @p6", RoleName, LoginType, name, LoginPassword, Mobile, WizIqTecherId, LoginName);
+        }
+
+        public int insertCounsellingScheduleLib(string Status, string StudentID, string CounselorDetailsPrimaryId, string CounsellingTypeID, DateTime CounsellingStartTime, DateTime CounsellingEndTime, string Description, string CreateUser, string CounsellingCheckList, string CounsellingPaymentID, string ClassID, string PerenterUrl, string CoPerenterUrl, string RecordingUrl, string AttendeeUrl, string classStatus)
+        {
+            return SqlHelper.ExecuteNonQuery(SqlHelper.InsertSql("CounsellingSchedule", "Status, StudentDetailsPrimaryId, CounselorDetailsPrimaryId, CounsellingTypeID, CounsellingStartTime, CounsellingEndTime, Description, CreateUser, CounsellingCheckList, CounsellingPaymentID, ClassID, PresenterUrl, CoPresenterUrl, RecordingUrl, AttendeeUrl, ClassStatus"), Status, StudentID, CounselorDetailsPrimaryId, CounsellingTypeID, CounsellingStartTime, CounsellingEndTime, Description, CreateUser, CounsellingCheckList, CounsellingPaymentID, ClassID, PerenterUrl, CoPerenterUrl, RecordingUrl, AttendeeUrl, classStatus);
+        }
+
+        public DataSet ShowCounsellingDeatils()
+        {
+            return SqlHelper.GetDataSet("SELECT s.*, st.FirstName AS StudentName, c.Name AS CounselorName FROM CounsellingSchedule s LEFT JOIN StudentDetails st ON st.StudentDetailsPrimaryId = s.StudentDetailsPrimaryId LEFT JOIN CounselorDetails c ON c.CounselorDetailsPrimaryId = s.CounselorDetailsPrimaryId ORDER BY s.CounsellingStartTime DESC");
+        }
+
+        public DataSet DeleteCounsellingRow(string id)
+        {
+            return SqlHelper.GetDataSet("DELETE FROM CounsellingSchedule WHERE CounsellingSchedulePrimaryId = @p0", id);
+        }
+
+        public DataSet BindCounselorName()
+        {
+            return SqlHelper.GetDataSet("SELECT CounselorDetailsPrimaryId, Name FROM CounselorDetails WHERE IsActive = 1 ORDER BY Name");
+        }
+
+        public DataSet BindCounselorNameadmin(string Counsellorid)
+        {
+            return SqlHelper.GetDataSet("SELECT CounselorDetailsPrimaryId, Name FROM CounselorDetails WHERE CounselorDetailsPrimaryId = @p0", Counsellorid);
+        }
+
+        public DataSet BindCounselorNameByCounsellingType(string RoleName)
+        {
+            return SqlHelper.GetDataSet("SELECT CounselorDetailsPrimaryId, Name FROM CounselorDetails WHERE RoleName = @p0 AND IsActive = 1 ORDER BY Name", RoleName);
+        }
+
+        public DataSet BindCounsellorName()
+        {
+            return SqlHelper.GetDataSet("SELECT CounselorDetailsPrimaryId, Name, LoginName, RoleName, IsActive FROM CounselorDetails ORDER BY Name");
+        }
+
+        public DataSet BindCounsellorType()
+        {
+            return SqlHelper.GetDataSet("SELECT CounsellingDetailsPrimaryId, CounsellingName FROM CounsellingDetails ORDER BY CounsellingName");
+        }
+
+        public DataSet BindCounsellorTypeID(int Counselling_type)
+        {
+            return SqlHelper.GetDataSet("SELECT CounselorDetailsPrimaryId, Name FROM CounselorDetails WHERE CounsellingType = @p0 AND IsActive = 1 ORDER BY Name", Counselling_type.ToString());
+        }
+
+        public DataSet GetCounselorTypeName(string CounselorTypeid)
+        {
+            return SqlHelper.GetDataSet("SELECT CounsellingName FROM CounsellingDetails WHERE CounsellingDetailsPrimaryId = @p0", CounselorTypeid);
+        }
+
+        public DataSet GetCounsellorDetailswithiD(string id)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM CounselorDetails WHERE CounselorDetailsPrimaryId = @p0", id);
+        }
+
+        public DataSet GetCounselorDetail(string id)
+        {
+            return SqlHelper.GetDataSet("SELECT CounselorDetailsPrimaryId, Name, EmailID, MobileNumber, CounselorImagePath, RoleName FROM CounselorDetails WHERE CounselorDetailsPrimaryId = @p0", id);
+        }
+
+        public DataSet GetCounsellorNameAndPassowrd(string id)
+        {
+            return SqlHelper.GetDataSet("SELECT LoginName, Password FROM CounselorDetails WHERE CounselorDetailsPrimaryId = @p0", id);
+        }
+
+        public DataSet GetStudentNameForWiz(string id)
+        {
+            return SqlHelper.GetDataSet("SELECT StudentDetailsPrimaryId, FirstName, LastName, EmailID FROM StudentDetails WHERE StudentDetailsPrimaryId = @p0", id);
+        }
+
+        public DataSet GetStudentNameForWiz()
+        {
+            return SqlHelper.GetDataSet("SELECT StudentDetailsPrimaryId, FirstName, LastName, EmailID FROM StudentDetails ORDER BY FirstName");
+        }
+
+        public DataSet CounselorDetailsforstudent(string StudentId)
+        {
+            return SqlHelper.GetDataSet("SELECT c.* FROM CounselorDetails c JOIN StudentDetails s ON s.CounselorDetailsPrimaryId = c.CounselorDetailsPrimaryId WHERE s.StudentDetailsPrimaryId = @p0", StudentId);
+        }
+
+        public DataSet CounselorDetailsforCounselling(string Counsellorid)
+        {
+            return SqlHelper.GetDataSet("SELECT c.*, d.CounsellingDetailsPrimaryId, d.CounsellingName, d.CounsellingCost FROM CounselorDetails c LEFT JOIN CounsellingDetails d ON CAST(d.CounsellingDetailsPrimaryId AS NVARCHAR(MAX)) = c.CounsellingType WHERE c.CounselorDetailsPrimaryId = @p0", Counsellorid);
+        }
+
+        public DataSet UpdateStudentCounsellor(string Counsellorid, string studentid)
+        {
+            return SqlHelper.GetDataSet("UPDATE StudentDetails SET CounselorDetailsPrimaryId = @p0 WHERE StudentDetailsPrimaryId = @p1", Counsellorid, studentid);
+        }
+
+        public DataSet bindStudentLatestCounsellingId(string studentid)
+        {
+            return SqlHelper.GetDataSet("SELECT TOP 1 CounsellingSchedulePrimaryId FROM CounsellingSchedule WHERE StudentDetailsPrimaryId = @p0 ORDER BY CounsellingSchedulePrimaryId DESC", studentid);
+        }
+
+        public DataSet Checkfeedbackdatabystudent(string studentid)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM CounsellingFeedback WHERE StudentDetailsPrimaryId = @p0", studentid);
+        }
+
+        public DataSet BindLeaveData()
+        {
+            return SqlHelper.GetDataSet("SELECT l.*, c.Name FROM CounselorLeave l LEFT JOIN CounselorDetails c ON c.CounselorDetailsPrimaryId = l.CounselorDetailsPrimaryId ORDER BY l.LeaveStartDate DESC");
+        }
+
+        public DataSet GetStudentDetails(string studentid)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM StudentDetails WHERE StudentDetailsPrimaryId = @p0", studentid);
+        }
+
+        public DataSet BindStudentName()
+        {
+            return SqlHelper.GetDataSet("SELECT StudentDetailsPrimaryId, FirstName, LastName FROM StudentDetails ORDER BY FirstName");
+        }
+
+        public DataSet BindStudentNameadmin(string Counsellorid)
+        {
+            return SqlHelper.GetDataSet("SELECT StudentDetailsPrimaryId, FirstName, LastName FROM StudentDetails WHERE CounselorDetailsPrimaryId = @p0 ORDER BY FirstName", Counsellorid);
+        }
+
+        public DataSet BindStudentDetails(string id)
+        {
+            return SqlHelper.GetDataSet("SELECT s.*, c.Name AS CounselorName FROM StudentDetails s LEFT JOIN CounselorDetails c ON c.CounselorDetailsPrimaryId = s.CounselorDetailsPrimaryId WHERE s.StudentDetailsPrimaryId = @p0", id);
+        }
+
+        public DataSet GetStudentCompleteDetails()
+        {
+            return SqlHelper.GetDataSet("SELECT s.*, c.Name AS CounselorName FROM StudentDetails s LEFT JOIN CounselorDetails c ON c.CounselorDetailsPrimaryId = s.CounselorDetailsPrimaryId ORDER BY s.StudentDetailsPrimaryId DESC");
+        }
+
+        public DataSet BindSignUpIPAddress()
+        {
+            return SqlHelper.GetDataSet("SELECT a.*, s.FirstName, s.EmailID FROM StudentIpAddress a LEFT JOIN StudentDetails s ON s.StudentDetailsPrimaryId = a.StudentDetailsPrimaryId WHERE a.AddressType = 'SignUp' ORDER BY a.CreateDate DESC");
+        }
+
+        public DataSet BindSignInIPAddress()
+        {
+            return SqlHelper.GetDataSet("SELECT a.*, s.FirstName, s.EmailID FROM StudentIpAddress a LEFT JOIN StudentDetails s ON s.StudentDetailsPrimaryId = a.StudentDetailsPrimaryId WHERE a.AddressType = 'SignIn' ORDER BY a.CreateDate DESC");
+        }
+
+        public void deleteolduseractivity()
+        {
+            SqlHelper.ExecuteNonQuery("DELETE FROM UserActivity WHERE CreateDate < @p0", DateTime.Now.AddMonths(-3));
+        }
+
+        public DataSet getUniversityAndApplication(string StudentDetailsPrimaryId, string strUniversityid)
+        {
+            return SqlHelper.GetDataSet("SELECT a.*, u.LogoImagePath FROM StudentApplyNow a JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = a.UniversityDetailsPrimaryId WHERE a.StudentDetailsPrimaryId = @p0 AND a.UniversityDetailsPrimaryId = @p1", StudentDetailsPrimaryId, strUniversityid);
+        }
+
+        public DataSet getStudentTimeline(string ApplicationId)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM StudentApplyNow WHERE StudentApplyNowPrimaryId = @p0; SELECT * FROM ToDo WHERE ApplyNowId = @p0 ORDER BY CreateDate", ApplicationId);
+        }
+
+        public DataSet Updateapplynowstatus(string Applystatus, DateTime Applypaydate, string paystatus, string StudentId, string Universityid)
+        {
+            return ApplyNow("ApplicationStatus, ApplyPayDate, PayStatus", Applystatus, Applypaydate, paystatus, StudentId, Universityid);
+        }
+
+        public DataSet Updateapplynowsop(string SOP, string Studentid, string Universityid)
+        {
+            return ApplyNow("SOP", SOP, Studentid, Universityid);
+        }
+
+        public DataSet Updatelorforapplynow(string LOR1, string LOR2, string LOR3, string Studentid, string Universityid)
+        {
+            return ApplyNow("LOR1, LOR2, LOR3", LOR1, LOR2, LOR3, Studentid, Universityid);
+        }
+
+        public DataSet UpdateUniversityanswerforapplynow(string Univeranswer1, string Univeranswer2, string Studentid, string Universityid)
+        {
+            return ApplyNow("UniversityApplicationAnswer1, UniversityApplicationAnswer2", Univeranswer1, Univeranswer2, Studentid, Universityid);
+        }
+
+        public DataSet UpdateCourseanswerforapplynow(string Courseanswer1, string Courseanswer2, string Studentid, string Universityid)
+        {
+            return ApplyNow("CourseApplicationAnswer1, CourseApplicationAnswer2", Courseanswer1, Courseanswer2, Studentid, Universityid);
+        }
+
+        public void UpdateNofoUsesApplyNow(string StudentID, int ProductID)
+        {
+            SqlHelper.ExecuteNonQuery("UPDATE StudentPackageDetails SET NoOfUses = COALESCE(NoOfUses, 0) + 1 WHERE StudentDetailsPrimaryId = @p0 AND PackageId IN (SELECT PackageId FROM Packages WHERE ProductId = @p1)", StudentID, ProductID);
+        }
+
+        public int ShortlistingCountries(string StudentId, string ProductName)
+        {
+            return Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM StudentPackageDetails s JOIN Packages p ON p.PackageId = s.PackageId WHERE s.StudentDetailsPrimaryId = @p0 AND p.PackageName = @p1", StudentId, ProductName));
+        }
+
+        public DataSet PackageDatabyId(string PackageId)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM Packages WHERE PackageId = @p0", PackageId);
+        }
+
+        public DataSet PurchasePackagedetail(string studentid)
+        {
+            return SqlHelper.GetDataSet("SELECT s.*, p.PackageName, p.Price FROM StudentPackageDetails s JOIN Packages p ON p.PackageId = s.PackageId WHERE s.StudentDetailsPrimaryId = @p0 ORDER BY s.StudentPackageDetailsPrimaryId DESC", studentid);
+        }
+
+        public DataSet PackageDetailforApplyUniversity(string studentid, string UniversityId)
+        {
+            return SqlHelper.GetDataSet("SELECT s.*, p.PackageName FROM StudentPackageDetails s JOIN Packages p ON p.PackageId = s.PackageId JOIN PackageUniversities pu ON pu.PackageId = s.PackageId WHERE s.StudentDetailsPrimaryId = @p0 AND pu.UniversityDetailsPrimaryId = @p1", studentid, UniversityId);
+        }
+
+        public DataSet PurchasePackageProductdetail(string studentid)
+        {
+            return SqlHelper.GetDataSet("SELECT p.PackageId, p.PackageName, p.ProductId, s.NoOfUses FROM StudentPackageDetails s JOIN Packages p ON p.PackageId = s.PackageId WHERE s.StudentDetailsPrimaryId = @p0", studentid);
+        }
+
+        public int StudentDashBoardEnquiry(string StudentId, string CourseLevelId, string Subjectid, string CountryID)
+        {
+            return SqlHelper.ExecuteNonQuery(SqlHelper.InsertSql("tblStudentEnquiry", "StudentDetailsPrimaryId, CourseLevelId, SubjectId, CountryDetailsPrimaryId"), StudentId, CourseLevelId, Subjectid, CountryID);
+        }
+
+        public int RecommendationReqest(string StudentId, string CourseLevelId, string SuggestOtherCountries, string Subjectid, string CountryID, string budget)
+        {
+            return SqlHelper.ExecuteNonQuery(SqlHelper.InsertSql("RecommendationRequest", "StudentDetailsPrimaryId, CourseLevelId, SuggestOtherCountries, SubjectId, CountryDetailsPrimaryId, Budget"), StudentId, CourseLevelId, SuggestOtherCountries, Subjectid, CountryID, budget);
+        }
+
+        public DataSet CheckStudentEnquiryid(string studentid)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM tblStudentEnquiry WHERE StudentDetailsPrimaryId = @p0", studentid);
+        }
+
+        public DataSet UpdateStudentEnquiry(string CountryId, string studentid)
+        {
+            return SqlHelper.GetDataSet("UPDATE tblStudentEnquiry SET CountryDetailsPrimaryId = @p0 WHERE StudentDetailsPrimaryId = @p1", CountryId, studentid);
+        }
+
+        public DataSet BindStudentDashboardEnquiry()
+        {
+            return SqlHelper.GetDataSet("SELECT e.*, s.FirstName, s.LastName, s.EmailID, c.CountryName FROM tblStudentEnquiry e LEFT JOIN StudentDetails s ON s.StudentDetailsPrimaryId = e.StudentDetailsPrimaryId LEFT JOIN CountryDetails c ON c.CountryDetailsPrimaryId = e.CountryDetailsPrimaryId ORDER BY e.tblStudentEnquiryPrimaryId DESC");
+        }
+
+        public DataSet RecommendationRequest()
+        {
+            return SqlHelper.GetDataSet("SELECT r.*, s.FirstName, s.LastName, s.EmailID, c.CountryName FROM RecommendationRequest r LEFT JOIN StudentDetails s ON s.StudentDetailsPrimaryId = r.StudentDetailsPrimaryId LEFT JOIN CountryDetails c ON c.CountryDetailsPrimaryId = r.CountryDetailsPrimaryId ORDER BY r.RecommendationRequestPrimaryId DESC");
+        }
+
+        public DataSet UniversityListPage()
+        {
+            return SqlHelper.GetDataSet("SELECT u.*, c.CountryName FROM UniversityDetails u LEFT JOIN CountryDetails c ON c.CountryDetailsPrimaryId = u.CountryDetailsPrimaryId WHERE u.IsActive = 1 ORDER BY u.UniversityName");
+        }
+
+        public DataSet UniversityListPageid(string UniversityId)
+        {
+            return SqlHelper.GetDataSet("SELECT u.*, c.CountryName FROM UniversityDetails u LEFT JOIN CountryDetails c ON c.CountryDetailsPrimaryId = u.CountryDetailsPrimaryId WHERE u.UniversityDetailsPrimaryId = @p0", UniversityId);
+        }
+
+        public DataSet CountryListPage()
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM CountryDetails WHERE IsActive = 1 ORDER BY CountryName");
+        }
+
+        public DataSet CountryListPageExpenses()
+        {
+            return SqlHelper.GetDataSet("SELECT CountryDetailsPrimaryId, CountryName, LivingExpensesDescription, LivingExpenceInCityinIndianCurrency FROM CountryDetails WHERE IsActive = 1 ORDER BY CountryName");
+        }
+
+        public DataSet CountryListPagewithid(string Countryid)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM CountryDetails WHERE CountryDetailsPrimaryId = @p0", Countryid);
+        }
+
+        public DataSet CourseListPage()
+        {
+            return SqlHelper.GetDataSet("SELECT o.*, u.UniversityName AS University" + CourseFrom + " WHERE o.IsClassified = 1 ORDER BY o.CourseName");
+        }
+
+        public DataSet CountryTopDetail(string CountryId)
+        {
+            return SqlHelper.GetDataSet("SELECT c.*, (SELECT COUNT(*) FROM UniversityDetails u WHERE u.CountryDetailsPrimaryId = c.CountryDetailsPrimaryId) AS UniversityCount FROM CountryDetails c WHERE c.CountryDetailsPrimaryId = @p0", CountryId);
+        }
+
+        public DataSet Topsixteenuniversity()
+        {
+            return SqlHelper.GetDataSet("SELECT TOP 16 u.*, c.CountryName FROM UniversityDetails u LEFT JOIN CountryDetails c ON c.CountryDetailsPrimaryId = u.CountryDetailsPrimaryId WHERE u.IsActive = 1 ORDER BY (SELECT SUM(v.NoOfViews) FROM UniversityView v WHERE v.UniversityDetailsPrimaryId = u.UniversityDetailsPrimaryId) DESC, u.UniversityName");
+        }
+
+        public DataSet CoursesbyUniversity(string universityid)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM UniversityOfferCourses WHERE UniversityDetailsPrimaryId = @p0 ORDER BY CourseName", universityid);
+        }
+
+        public DataSet UniversitiesCount()
+        {
+            return SqlHelper.GetDataSet("SELECT (SELECT COUNT(*) FROM UniversityDetails) AS Universities, (SELECT COUNT(*) FROM CountryDetails) AS Countries, (SELECT COUNT(*) FROM UniversityOfferCourses) AS Courses");
+        }
+
+        public int AddUniversity(string UniversityName, string CountryID, string CreatorID)
+        {
+            return SqlHelper.ExecuteNonQuery("INSERT INTO UniversityDetails (UniversityName, CountryDetailsPrimaryId, CreateUser) VALUES (@p0, @p1, @p2)", UniversityName, CountryID, CreatorID);
+        }
+
+        public DataSet UniversityIdThroughName(string UniversityName)
+        {
+            return SqlHelper.GetDataSet("SELECT UniversityDetailsPrimaryId FROM UniversityDetails WHERE UniversityName = @p0", UniversityName);
+        }
+
+        public DataSet selectUniversityView(string universityid)
+        {
+            return SqlHelper.GetDataSet("SELECT COALESCE(SUM(NoOfViews), 0) AS NoOfViews FROM UniversityView WHERE UniversityDetailsPrimaryId = @p0", universityid);
+        }
+
+        public DataSet updateUniversityIdview(string universityid, int NoOfViews)
+        {
+            return SqlHelper.ExecuteNonQuery("UPDATE UniversityView SET NoOfViews = @p1 WHERE UniversityDetailsPrimaryId = @p0", universityid, NoOfViews) > 0 ? new DataSet() : SqlHelper.GetDataSet("INSERT INTO UniversityView (UniversityDetailsPrimaryId, NoOfViews) VALUES (@p0, @p1)", universityid, NoOfViews);
+        }
+
+        public DataSet BindUniversityClmnForComparison(string uniId)
+        {
+            return SqlHelper.GetDataSet("SELECT u.UniversityDetailsPrimaryId, u.UniversityName, u.LogoImagePath, u.InstitutionType, u.FoundingYear, u.TotalEnrollment, c.CountryName, (SELECT COUNT(*) FROM UniversityOfferCourses o WHERE o.UniversityDetailsPrimaryId = u.UniversityDetailsPrimaryId) AS Courses FROM UniversityDetails u LEFT JOIN CountryDetails c ON c.CountryDetailsPrimaryId = u.CountryDetailsPrimaryId WHERE u.UniversityDetailsPrimaryId = @p0", uniId);
+        }
+
+        public DataSet BindCountrtyClmnForComparison(string CnId)
+        {
+            return SqlHelper.GetDataSet("SELECT c.CountryDetailsPrimaryId, c.CountryName, c.CountryCapital, c.CountryCurrency, c.Language, c.PartTimeJobAvailabilityYesOrNo, c.LivingExpenceInCityinIndianCurrency, c.VisaPrice, (SELECT COUNT(*) FROM UniversityDetails u WHERE u.CountryDetailsPrimaryId = c.CountryDetailsPrimaryId) AS Universities FROM CountryDetails c WHERE c.CountryDetailsPrimaryId = @p0", CnId);
+        }
+
+        public DataSet BindCourseClmnForComparison(string CoId)
+        {
+            return SqlHelper.GetDataSet("SELECT o.UniversityOfferCoursesPrimaryId, o.CourseName, o.CourseDuration, u.UniversityName AS University" + CourseFrom + " WHERE o.UniversityOfferCoursesPrimaryId = @p0", CoId);
+        }
+
+        public DataSet GetSubjectList(int pageindex, int pagesize)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM (SELECT ROW_NUMBER() OVER (ORDER BY s.SubjectName, s.SubjectDetailsPrimaryId) AS RowNumber, s.* FROM SubjectDetails s" + Page, pageindex, pagesize);
+        }
+
+        public DataSet GetSubjectDetail(string Subjectid)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM SubjectDetails WHERE SubjectDetailsPrimaryId = @p0", Subjectid);
+        }
+
+        public DataSet GetCourseData(string Courseid)
+        {
+            return SqlHelper.GetDataSet("SELECT o.*, u.UniversityName AS University" + CourseFrom + " WHERE o.UniversityOfferCoursesPrimaryId = @p0", Courseid);
+        }
+
+        public DataSet GetCourseListData(string DataId)
+        {
+            return SqlHelper.GetDataSet("SELECT o.*, u.UniversityName AS University" + CourseFrom + " WHERE o.SubjectDetailsPrimaryId = @p0 ORDER BY o.CourseName", DataId);
+        }
+
+        public DataSet GetCourseListDataByUniversities(string DataId)
+        {
+            return SqlHelper.GetDataSet("SELECT o.*, u.UniversityName AS University" + CourseFrom + " WHERE o.UniversityDetailsPrimaryId = @p0 ORDER BY o.CourseName", DataId);
+        }
+
+        public DataSet GetCourseList(int Pageindex, int pageSize)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM (" + CourseRow + Page, Pageindex, pageSize);
+        }
+
+        public DataSet GetCourseListDatabyfilter(string filterid, string filtervalue, int Pageindex, int pageSize)
+        {
+            string column = Array.Find(CourseFilters, c => c.Substring(2) == filterid);
+            if (column == null) throw new ArgumentException("Unknown filter " + filterid, "filterid");
+            return SqlHelper.GetDataSet("SELECT * FROM (" + CourseRow + " WHERE " + column + " = @p2" + Page, Pageindex, pageSize, filtervalue);
+        }
+
+        public DataSet Getcountrydetail(string filtervalue)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM CountryDetails WHERE CountryName LIKE CONCAT('%', @p0, '%') ORDER BY CountryName", filtervalue);
+        }
+
+        public DataSet Getcountrybyjobfilter(string filtervalue)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM CountryDetails WHERE PartTimeJobAvailabilityYesOrNo = @p0 ORDER BY CountryName", filtervalue);
+        }
+
+        public DataSet GetRefferalcodeDetail(string strrefferalcode)
+        {
+            return SqlHelper.GetDataSet("SELECT 'Student' AS ReferrerType, StudentDetailsPrimaryId AS ReferrerId, FirstName AS Name, EmailID FROM StudentDetails WHERE ReferCode = @p0 UNION ALL SELECT 'Counselor', CounselorDetailsPrimaryId, Name, EmailID FROM CounselorDetails WHERE ReferCode = @p0", strrefferalcode);
+        }
+
+        public DataSet AssociateReferalStudent(string Associateid, string studentid)
+        {
+            return Add("AssociateReferalStudent", "AssociateReferalStudentPrimaryId", "AffiliateDetailsPrimaryId, StudentDetailsPrimaryId", Associateid, studentid);
+        }
+
+        public SqlDataReader getReferId()
+        {
+            return SqlHelper.ExecuteReader("SELECT TOP 1 StudentDetailsPrimaryId, ReferCode FROM StudentDetails WHERE ReferCode IS NOT NULL ORDER BY StudentDetailsPrimaryId DESC");
+        }
+
+        public DataSet EventMeta(string eventId)
+        {
+            return SqlHelper.GetDataSet("SELECT EventsPrimaryId, EventName, Description, Banner, Image FROM Events WHERE EventsPrimaryId = @p0", eventId);
+        }
+
+        public DataSet ResourceMeta(string PdfId)
+        {
+            return SqlHelper.GetDataSet("SELECT PdfPrimaryId, PdfTitle, PdfDescription, PdfImage FROM Pdf WHERE PdfPrimaryId = @p0", PdfId);
+        }
+
+        public DataSet EventRegisteration(string studentId, string EventId)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM EventRegistration WHERE StudentDetailsPrimaryId = @p0 AND EventsPrimaryId = @p1", studentId, EventId);
+        }
+
+        public void insertAchievement(string StudentID, string AchievementName, string AchievementDesc)
+        {
+            SqlHelper.ExecuteNonQuery("INSERT INTO StudentAchievements (StudentDetailsPrimaryId, AchievementName, AchievementDesc) VALUES (@p0, @p1, @p2)", StudentID, AchievementName, AchievementDesc);
+        }
+
+        public DataSet MyprofileAchievement(string StudentId)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM StudentAchievements WHERE StudentDetailsPrimaryId = @p0", StudentId);
+        }
+
+        public DataSet MyProfileCurricular(string StudentId)
+        {
+            return SqlHelper.GetDataSet("SELECT * FROM StudentCoCurricular WHERE StudentDetailsPrimaryId = @p0", StudentId);
         }
     }
 }

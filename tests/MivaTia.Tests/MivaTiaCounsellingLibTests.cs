@@ -20,7 +20,7 @@ namespace MivaTia.Tests
         {
             string name = Unique.Name("Visa");
             lib.InsertIntoTableCounsellingDetails(name, "60", "1500.50", "Visa help", "admin", "1", "Admin");
-            var row = Rows(lib.GetCounsellingDetails()).Single(r => (string)r["CounsellingName"] == name);
+            var row = Rows(lib.GetCounsellingDetails()).Single(r => name.Equals(r["CounsellingName"]));
             Assert.Equal(1500.50m, row["CounsellingCost"]);
         }
 
@@ -34,7 +34,7 @@ namespace MivaTia.Tests
             Assert.Equal(15m, coupon["DiscountRate"]);
             Assert.Equal(DBNull.Value, Rows(lib.GetCounsellingCouponDetails(plain, true)).Single()["DiscountRate"]);
             Assert.Equal(2, Rows(lib.GetCounsellingbindCouponDetails312(product)).Length);
-            Assert.Contains(Rows(lib.GetCounsellingCouponDetails1()), r => (string)r["CouponCode"] == code);
+            Assert.Contains(Rows(lib.GetCounsellingCouponDetails1()), r => code.Equals(r["CouponCode"]));
             Assert.Single(Rows(lib.GetCounsellingCouponDetails("0", code, product)));
             Assert.Empty(Rows(lib.GetCounsellingCouponDetails("0", code, "other")));
 

@@ -18,7 +18,7 @@ namespace MivaTia.Tests
         [Fact]
         public void BrowsePackages()
         {
-            Assert.Contains(lib.GetAllPackagesOuterPages().Tables[0].Rows.Cast<DataRow>(), r => (string)r["PackageName"] == "Premium");
+            Assert.Contains(lib.GetAllPackagesOuterPages().Tables[0].Rows.Cast<DataRow>(), r => "Premium".Equals(r["PackageName"]));
             int id = (int)lib.GetPackagesid("Premium").Tables[0].Rows[0]["PackageId"];
             Assert.Equal(2, lib.GetProductIDBasedOnPackageIDForPackageCoupanLib(id.ToString()).Tables[0].Rows[0]["ProductId"]);
         }
