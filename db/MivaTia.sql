@@ -401,7 +401,9 @@ CREATE TABLE UniversityDetails (
     RoleType NVARCHAR(MAX),
     FromWikipedia BIT DEFAULT 0,
     NoOfViews INT DEFAULT 0,
-    LoginName NVARCHAR(MAX)
+    LoginName NVARCHAR(MAX),
+    ShortAddress NVARCHAR(MAX),
+    Website NVARCHAR(MAX)
 );
 
 CREATE TABLE UniversityAdminDetails (
@@ -481,7 +483,31 @@ CREATE TABLE UniversityOfferCourses (
     CourseCode NVARCHAR(MAX),
     CreateUser NVARCHAR(MAX),
     ModifyUser NVARCHAR(MAX),
-    LevelofStudy NVARCHAR(MAX)
+    LevelofStudy NVARCHAR(MAX),
+    UniversityName NVARCHAR(MAX),
+    UniversityCampus NVARCHAR(MAX),
+    Department NVARCHAR(MAX),
+    SubDepartment NVARCHAR(MAX),
+    SubSubDepartment NVARCHAR(MAX),
+    UniversityCampusSchoolsPrimaryId INT,
+    UniversityCampusSchools NVARCHAR(MAX),
+    FeeDuration NVARCHAR(MAX),
+    CountryCurrencyValue DECIMAL(18,2),
+    CountryCurrencyItem NVARCHAR(MAX),
+    IndianCurrency DECIMAL(18,2),
+    Inr NVARCHAR(MAX),
+    GreOrGmatRequired NVARCHAR(MAX),
+    MinimumScoreForGreOrGmat NVARCHAR(MAX),
+    AverageScoreForGreOrGmat NVARCHAR(MAX),
+    IeltsOrToeflsRequired NVARCHAR(MAX),
+    BandsForToefls NVARCHAR(MAX),
+    BandsForIelts NVARCHAR(MAX),
+    AwardDegree NVARCHAR(MAX),
+    CourseCarrier NVARCHAR(MAX),
+    MultipleCoursesDetail NVARCHAR(MAX),
+    MostPopularDegrees NVARCHAR(MAX),
+    LoginName NVARCHAR(MAX),
+    Position INT
 );
 
 CREATE TABLE Packages (
@@ -1637,6 +1663,54 @@ CREATE TABLE UniversityAbout (
     CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
 );
 
+CREATE TABLE UniversityRanking (
+    UniversityRankingPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    UniversityDetailsPrimaryId INT,
+    AsRanking INT,
+    UniTypeId INT,
+    Ranking INT,
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE NewCourses (
+    CourseID INT IDENTITY(1,1) PRIMARY KEY,
+    CourseName NVARCHAR(MAX),
+    CourseDegreeID INT,
+    UniversityID INT,
+    SubjectID INT,
+    AboutBlock NVARCHAR(MAX),
+    ProgramStructureBlock NVARCHAR(MAX),
+    EnglishLanguageRequirementBlock NVARCHAR(MAX),
+    AcademicRequirementBlock NVARCHAR(MAX),
+    LearningObjective NVARCHAR(MAX),
+    CoursesIncludes NVARCHAR(MAX),
+    CareerOpportunities NVARCHAR(MAX),
+    ApplicationDeadline NVARCHAR(MAX),
+    Duration NVARCHAR(MAX),
+    TuitionFee NVARCHAR(MAX),
+    Language NVARCHAR(MAX),
+    StartingIn NVARCHAR(MAX),
+    CourseLevel NVARCHAR(MAX),
+    DegreeName NVARCHAR(MAX),
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE UniversityNewCourses (
+    UniversityNewCoursesPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    UniversityPrimaryId INT,
+    UniversityName NVARCHAR(MAX),
+    CourseID INT,
+    CourseName NVARCHAR(MAX),
+    SubjectID INT,
+    SubjectName NVARCHAR(MAX),
+    CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE mstCourseDetails (
+    mstCourseDetailsPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
+    CourseName NVARCHAR(MAX)
+);
+
 -- Seed rows: master data that no member writes, one INSERT a line.
 INSERT INTO Roles (RoleName) VALUES ('Admin');
 INSERT INTO Roles (RoleName) VALUES ('Counselor');
@@ -1674,3 +1748,5 @@ INSERT INTO OfficeDetails (OfficeName, OfficeAddress, OfficePhone) VALUES ('Bang
 INSERT INTO CounsellingStatus (StatusName) VALUES ('Scheduled');
 INSERT INTO CounsellingStatus (StatusName) VALUES ('Completed');
 INSERT INTO CounsellingStatus (StatusName) VALUES ('Cancelled');
+INSERT INTO mstCourseDetails (CourseName) VALUES ('Computer Science');
+INSERT INTO mstCourseDetails (CourseName) VALUES ('Business Administration');
