@@ -28,16 +28,19 @@ namespace MivaTia.Tests
         {
             int pack = NewRow("INSERT INTO Packages (PackageName) VALUES (@p0)", Unique.Name("pack"));
             var names = new[] { Unique.Name("B"), Unique.Name("A") };
+            int university = 0;
             foreach (var name in names)
-                NewRow("INSERT INTO PackageUniversities (PackageId, UniversityDetailsPrimaryId) VALUES (@p0, @p1)", pack, NewRow("INSERT INTO UniversityDetails (UniversityName) VALUES (@p0)", name));
+                NewRow("INSERT INTO PackageUniversities (PackageId, UniversityDetailsPrimaryId) VALUES (@p0, @p1)", pack, university = NewRow("INSERT INTO UniversityDetails (UniversityName) VALUES (@p0)", name));
             var all = lib.GetUniversityListSortByPackage(pack).Tables[0];
             Assert.Equal(new[] { names[1], names[0] }, all.Rows.Cast<DataRow>().Select(r => (string)r["UniversityName"]));
             var page2 = lib.GetUniversityListSortByPackage(pack, 2, 1).Tables[0];
             Assert.Equal(names[0], Assert.Single(page2.Rows.Cast<DataRow>())["UniversityName"]);
             Assert.Empty(lib.GetUniversityListSortByPackage(pack, 3, 1).Tables[0].Rows);
             Assert.Equal(2, lib.BindUniversityListBasedOnPackageForStudentPanelLib(pack).Tables[0].Rows.Count);
-            var flagged = lib.GetUniversityDetailswithCompareAndShortlistthroughpackage("0", pack.ToString()).Tables[0];
-            Assert.All(flagged.Rows.Cast<DataRow>(), r => Assert.Equal(0, r["ShortListed"]));
+            string student = Unique.Name("8");
+            new MivaTiaStudentLib().insertdeletecomparisonShortlisted(university.ToString(), student, "Shortlist", "University", names[1]);
+            var flagged = lib.GetUniversityDetailswithCompareAndShortlistthroughpackage(student, pack.ToString()).Tables[0];
+            Assert.Equal(new object[] { 1, 0, 0, 0 }, flagged.Rows.Cast<DataRow>().SelectMany(r => new[] { r["ShortListed"], r["Compared"] }));
         }
 
         [Fact]
