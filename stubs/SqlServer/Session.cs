@@ -305,9 +305,7 @@ sealed class Session(TcpClient client, int spid)
                 case 0x3E: return Fixed(0x6D, 8);
                 case 0x3A: return Fixed(0x6F, 4);
                 case 0x3D: return Fixed(0x6F, 8);
-                case 0x7A: return Fixed(0x6E, 4);
-                case 0x3C: return Fixed(0x6E, 8);
-                case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24:
+                case 0x26: case 0x68: case 0x6D: case 0x6F:
                     { U8(); int n = U8(); return n == 0 ? DBNull.Value : Fixed(t, n); }
                 case 0x6A: case 0x6C:
                     {
@@ -317,24 +315,16 @@ sealed class Session(TcpClient client, int spid)
                         double v = (double)new BigInteger(Bytes(n - 1), isUnsigned: true) / Math.Pow(10, scale);
                         return neg ? -v : v;
                     }
-                case 0x28:
-                    { int n = U8(); return n == 0 ? DBNull.Value : DateTime.MinValue.AddDays(Num(3)).ToString(Sql.DateFormat, CultureInfo.InvariantCulture); }
-                case 0x29: case 0x2A: case 0x2B:
+                case 0x29:
                     {
                         int scale = U8(), n = U8();
                         if (n == 0) return DBNull.Value;
-                        int tn = n - (t == 0x29 ? 0 : t == 0x2A ? 3 : 5);
-                        var time = new TimeSpan(Num(tn) * (long)Math.Pow(10, 7 - scale));
-                        if (t == 0x29) return time.ToString(@"hh\:mm\:ss", CultureInfo.InvariantCulture);
-                        var dt = DateTime.MinValue.AddDays(Num(3)) + time;
-                        if (t == 0x2B) dt = dt.AddMinutes((short)Num(2));
-                        return dt.ToString(Sql.DateFormat, CultureInfo.InvariantCulture);
+                        return new TimeSpan(Num(n) * (long)Math.Pow(10, 7 - scale)).ToString(@"hh\:mm\:ss", CultureInfo.InvariantCulture);
                     }
-                case 0xE7: case 0xEF: case 0xA7: case 0xAF: case 0xA5: case 0xAD:
+                case 0xE7:
                     {
                         int max = U16();
-                        bool text = t != 0xA5 && t != 0xAD;
-                        if (text) P += 5; // collation
+                        P += 5; // collation
                         byte[] b;
                         if (max == 0xFFFF)
                         {
@@ -344,7 +334,7 @@ sealed class Session(TcpClient client, int spid)
                             b = ms.ToArray();
                         }
                         else { int n = U16(); if (n == 0xFFFF) return DBNull.Value; b = Bytes(n); }
-                        return !text ? b : t is 0xE7 or 0xEF ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b);
+                        return Encoding.Unicode.GetString(b);
                     }
                 default: throw new NotSupportedException($"The stand-in does not read parameters of TDS type 0x{t:X2}.");
             }
@@ -366,8 +356,6 @@ sealed class Session(TcpClient client, int spid)
                 case 0x26: long v = Num(n); return n == 1 ? v : n == 2 ? (short)v : n == 4 ? (int)v : v;
                 case 0x68: return Num(1) != 0 ? 1L : 0L;
                 case 0x6D: return n == 4 ? BitConverter.ToSingle(Bytes(4)) : BitConverter.ToDouble(Bytes(8));
-                case 0x6E: return n == 4 ? (int)Num(4) / 10000.0 : (Num(4) << 32 | Num(4)) / 10000.0;
-                case 0x24: return new Guid(Bytes(16)).ToString();
             }
             var d = n == 4 ? Epoch1900.AddDays(Num(2)).AddMinutes(Num(2))
                 : Epoch1900.AddDays((int)Num(4)).AddMilliseconds(Math.Round(Num(4) * 10 / 3.0));

@@ -65,7 +65,7 @@ static class Sql
         using (var q = new SqliteCommand($"SELECT name, upper(type) FROM pragma_table_info('{t}')", c))
         using (var r = q.ExecuteReader())
             while (r.Read())
-                if (r.GetString(1) is "BIT" or "INT" or "DATE" or "DATETIME" or "DATETIME2" or "SMALLDATETIME")
+                if (r.GetString(1) is "BIT" or "INT" or "DATETIME")
                     set.Add($"\"{r.GetString(0)}\" = tsnorm(\"{r.GetString(0)}\", {(r.GetString(1) == "BIT" ? 1 : r.GetString(1) == "INT" ? 2 : 0)})");
         if (set.Count == 0) return;
         var body = $"BEGIN UPDATE \"{t}\" SET {string.Join(", ", set)} WHERE rowid = NEW.rowid; END";
@@ -90,12 +90,10 @@ static class Sql
     {
         switch (decl.ToUpperInvariant())
         {
-            case "INT": case "SMALLINT": case "TINYINT": return 'i';
-            case "BIGINT": return 'l';
+            case "INT": return 'i';
             case "BIT": return 'b';
-            case "DATE": case "DATETIME": case "DATETIME2": case "SMALLDATETIME": return 'd';
-            case "DECIMAL": case "NUMERIC": case "MONEY": case "SMALLMONEY": return 'm';
-            case "FLOAT": case "REAL": case "DOUBLE": return 'f';
+            case "DATETIME": return 'd';
+            case "DECIMAL": return 'm';
         }
         bool num = false, dbl = false, big = false;
         foreach (var row in rows)
