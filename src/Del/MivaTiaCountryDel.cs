@@ -20,13 +20,6 @@ namespace MivaTia.Del
         static readonly Dictionary<string, string> Lookups = new Dictionary<string, string> { { "CountryName", "CountryName" }, { "CountryShortName", "CountryShortName" }, { "CountryCode", "CountryCode" } };
         static readonly Dictionary<string, string> Compared = new Dictionary<string, string> { { "Country", "SELECT * FROM CountryDetails WHERE CountryDetailsPrimaryId IN " }, { "University", "SELECT * FROM UniversityDetails WHERE UniversityDetailsPrimaryId IN " } };
 
-        static string Pick(Dictionary<string, string> allowed, string key)
-        {
-            string value;
-            if (key == null || !allowed.TryGetValue(key, out value)) throw new ArgumentException("Unknown type: " + key);
-            return value;
-        }
-
         static DataSet InList(string sql, string ids)
         {
             string[] values = ids.Split(',').Select(x => x.Trim()).ToArray();
@@ -50,12 +43,12 @@ namespace MivaTia.Del
 
         public void CountryIsActiveAndClassified(string id, string RoleType)
         {
-            SqlHelper.ExecuteNonQuery("UPDATE CountryDetails SET " + Pick(States, RoleType) + " WHERE CountryDetailsPrimaryId = @p0", id);
+            SqlHelper.ExecuteNonQuery("UPDATE CountryDetails SET " + SqlHelper.Pick(States, RoleType) + " WHERE CountryDetailsPrimaryId = @p0", id);
         }
 
         public void UniversityIsActiveAndClassified(string id, string RoleType)
         {
-            SqlHelper.ExecuteNonQuery("UPDATE UniversityDetails SET " + Pick(States, RoleType) + " WHERE UniversityDetailsPrimaryId = @p0", id);
+            SqlHelper.ExecuteNonQuery("UPDATE UniversityDetails SET " + SqlHelper.Pick(States, RoleType) + " WHERE UniversityDetailsPrimaryId = @p0", id);
         }
 
         public void UpdateLTrimTableCountryDetails(string login)
@@ -80,7 +73,7 @@ namespace MivaTia.Del
 
         public DataSet GetCountryDetailsDefault(string type, string text)
         {
-            return SqlHelper.GetDataSet(Active + " AND " + Pick(Lookups, type) + " = @p0", text);
+            return SqlHelper.GetDataSet(Active + " AND " + SqlHelper.Pick(Lookups, type) + " = @p0", text);
         }
 
         public DataSet GetCountryDetailsDefaultWhere(string id)
@@ -195,7 +188,7 @@ namespace MivaTia.Del
 
         public DataSet GetCompareUniversityAndCountryCompareNonRegistered(string ids, string type)
         {
-            return InList(Pick(Compared, type), ids);
+            return InList(SqlHelper.Pick(Compared, type), ids);
         }
 
         public DataSet GetCountryDetailwithCompareAndShortList(string student)

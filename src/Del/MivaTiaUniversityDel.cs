@@ -27,13 +27,6 @@ namespace MivaTia.Del
         static readonly Dictionary<string, string> Ratios = new Dictionary<string, string> { { "Gender", "MalePercentage, FemalePercentage, MaleFemaleRatio" }, { "Faculty", "StudentPercentage, FacultyPercentage, StudentFacultyRatio" }, { "Diversity", Diversity } };
         static readonly Dictionary<string, string> ApplyCounts = new Dictionary<string, string> { { "Country", "u.CountryDetailsPrimaryId" }, { "University", "a.UniversityDetailsPrimaryId" }, { "Course", "a.UniversityOfferCoursesPrimaryId" } };
 
-        static string Pick(Dictionary<string, string> allowed, string key)
-        {
-            string value;
-            if (key == null || !allowed.TryGetValue(key, out value)) throw new ArgumentException("Unknown type: " + key);
-            return value;
-        }
-
         public string InsertIntoTableUniversityDetail(string p0, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9, string p10, string p11, string p12, string p13, string p14, string p15, string p16, string p17, string p18, string p19, string p20, string p21, string p22, string p23, string p24, string p25, string p26, string p27, string p28, string p29, string p30, string p31, string p32, string p33, string p34, string p35, string p36, string p37, string p38, string p39, string p40, string p41, string p42, string p43, string p44, string p45, string p46, string p47, string p48, string p49, string p50, string p51, string p52, string p53, string p54, string p55, string p56, string p57, string p58, string p59, string p60, string p61, string p62, string p63, string p64, string p65, string p66, string p67, string p68, string p69, string p70, string p71, string p72, string p73, string p74, string p75, string p76, string p77, string p78, string p79, string p80, string p81, string p82, string p83, string p84, string p85, string p86, string p87, string p88, string p89, string p90, string p91, string p92, string p93, string p94, string p95, string p96, string p97, string p98, string p99, string p100, string p101, string p102, string p103, string p104, string p105, string p106, string p107, string p108, string p109, string p110, string p111, string p112, string p113)
         {
             string id = Convert.ToString(SqlHelper.ExecuteScalar(SqlHelper.InsertSql("UniversityDetails", "UniversityName, Description, LogoImagePath, BackgroundImagePath, " + Images + ", SchoolType, FoundingYear, InstitutionType, Calender, Setting, Affiliations, CampusHousing, DormFee, Endowment, Intakes, Followers, CountryDetailsPrimaryId, VirtualTour, UndergraduateEnrollment, GraduateEnrollment, TotalEnrollment, " + Students + ", " + Careers + ", LoginName, " + CampusLife + ", " + Rankings) + "; SELECT SCOPE_IDENTITY()", p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10, p11, p12, p13, p14, p15, p16, p17, p18, p19, p20, p21, p27, p33, p34, p35, p36, p37, p38, p39, p40, p41, p42, p43, p44, p45, p46, p47, p48, p49, p50, p51, p52, p53, p54, p55, p56, p57, p58, p59, p60, p61, p62, p63, p64, p65, p66, p67, p68, p69, p70, p71, p72, p73, p74, p94, p95, p96, p97, p102, p103, p104, p105, p106, p107, p108, p111, p112, p113));
@@ -135,7 +128,7 @@ namespace MivaTia.Del
 
         public DataTable GetUniversityUniversityStudentsRationWhereUniversityDetailsPrimaryId(string id, string type)
         {
-            return SqlHelper.GetDataSet("SELECT " + Pick(Ratios, type) + ById, id).Tables[0];
+            return SqlHelper.GetDataSet("SELECT " + SqlHelper.Pick(Ratios, type) + ById, id).Tables[0];
         }
 
         public DataSet GetUniversityGREAndGMATOrIELTSAndTOEFLS(string id)
@@ -240,7 +233,7 @@ namespace MivaTia.Del
 
         public DataSet CountStudentApplyCountryCourse(string id, string type)
         {
-            return SqlHelper.GetDataSet("SELECT COUNT(*) AS TotalApplied FROM StudentApplyNow a JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = a.UniversityDetailsPrimaryId WHERE " + Pick(ApplyCounts, type) + " = @p0", id);
+            return SqlHelper.GetDataSet("SELECT COUNT(*) AS TotalApplied FROM StudentApplyNow a JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = a.UniversityDetailsPrimaryId WHERE " + SqlHelper.Pick(ApplyCounts, type) + " = @p0", id);
         }
 
         public DataSet DelAllApplicationsStatusForUniversity(string id)

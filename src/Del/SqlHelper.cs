@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
@@ -59,6 +60,14 @@ namespace MivaTia.Del
             var con = new SqlConnection(ConnectionString);
             con.Open();
             return Command(con, sql, values).ExecuteReader(CommandBehavior.CloseConnection);
+        }
+
+        /// <summary>The SQL that a caller's type or column name stands for, from a fixed list; any other name throws.</summary>
+        public static string Pick(Dictionary<string, string> allowed, string key)
+        {
+            string value;
+            if (key == null || !allowed.TryGetValue(key, out value)) throw new ArgumentException("Unknown type: " + key);
+            return value;
         }
 
         /// <summary>"INSERT INTO table (a, b) VALUES (@p0, @p1)" for the comma-separated columns.</summary>

@@ -3,17 +3,13 @@ using System.Data;
 using System.Linq;
 using MivaTia.Lib;
 using Xunit;
+using static MivaTia.Tests.Unique;
 
 namespace MivaTia.Tests
 {
     public class MivaTiaCounsellingLibTests
     {
         readonly MivaTiaCounsellingLib lib = new MivaTiaCounsellingLib();
-
-        static DataRow[] Rows(DataSet ds, int table = 0)
-        {
-            return ds.Tables[table].Rows.Cast<DataRow>().ToArray();
-        }
 
         [Fact]
         public void CounsellingProducts()

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using MivaTia.Lib;
 using Xunit;
+using static MivaTia.Tests.Unique;
 
 namespace MivaTia.Tests
 {
@@ -10,10 +11,7 @@ namespace MivaTia.Tests
     {
         readonly MivaTiaCountryLib lib = new MivaTiaCountryLib();
 
-        static DataRow[] R(DataSet ds) => ds.Tables[0].Rows.Cast<DataRow>().ToArray();
-        static object One(DataSet ds, string col) => R(ds).Single()[col];
-        static string[] Names(DataSet ds, string p) => R(ds).Select(r => r["CountryName"].ToString()).Where(n => n.StartsWith(p)).ToArray();
-        static int New(string sql, params object[] v) => Convert.ToInt32(Unique.Scalar(sql + "; SELECT SCOPE_IDENTITY()", v));
+        static string[] Names(DataSet ds, string p) => Rows(ds).Select(r => r["CountryName"].ToString()).Where(n => n.StartsWith(p)).ToArray();
 
         // The insert takes 91 values and the update 92: "1" each, but for the (index, value) pairs given.
         object Wide(string member, int count, params object[] set)
@@ -36,7 +34,7 @@ namespace MivaTia.Tests
             lib.UpdateLTrimTableCountryDetails(login);
             Assert.Equal("Delhi", One(lib.GetCountryDetailsDefaultWhere(id), "CountryCapital"));
             lib.DeleteCountryDetails(id);
-            Assert.Empty(R(lib.GetCountryDetailsDefaultWhere(id)));
+            Assert.Empty(Rows(lib.GetCountryDetailsDefaultWhere(id)));
         }
 
         [Fact]
@@ -82,9 +80,9 @@ namespace MivaTia.Tests
         public void ComparisonAndShortlist()
         {
             string p = Unique.Name("C"), a = Add(p + "a"), b = Add(p + "b"), s = Unique.Name("9");
-            Assert.Equal(2, R(lib.GetCountryDetailsOnCountryComparison(a + ", " + b)).Length);
+            Assert.Equal(2, Rows(lib.GetCountryDetailsOnCountryComparison(a + ", " + b)).Length);
             New("INSERT INTO ShortListFileds (StudentDetailsPrimaryId, FiledsPrimaryId, Type, FiledsType) VALUES (@p0, @p1, 'Country', 'Shortlist')", s, a);
-            var flags = R(lib.GetCountryListWithShortLsitAndCompare(s)).Where(r => r["CountryName"].ToString().StartsWith(p));
+            var flags = Rows(lib.GetCountryListWithShortLsitAndCompare(s)).Where(r => r["CountryName"].ToString().StartsWith(p));
             Assert.Equal(new object[] { 1, 0 }, flags.Select(r => r["ShortListed"]));
         }
 

@@ -3,17 +3,15 @@ using System.Data;
 using System.Linq;
 using MivaTia.Lib;
 using Xunit;
+using static MivaTia.Tests.Unique;
 
 namespace MivaTia.Tests
 {
     public class MivaTiaLibMoreTests
     {
         readonly MivaTiaLib lib = new MivaTiaLib();
-        static DataRow[] Rows(DataSet ds) => ds.Tables[0].Rows.Cast<DataRow>().ToArray();
-        static object One(DataSet ds, string column) => Rows(ds).Single()[column];
         static DataRow Find(DataSet ds, string column, string value) => Rows(ds).SingleOrDefault(r => r[column].ToString() == value);
         static string N(string prefix) => Unique.Name(prefix);
-        static string Id(string sql, params object[] values) => Unique.Scalar(sql + "; SELECT SCOPE_IDENTITY()", values).ToString();
         static string Student(object counselor = null) => Id("INSERT INTO StudentDetails (FirstName, CounselorDetailsPrimaryId) VALUES (@p0, @p1)", N("S"), counselor);
         static string Country(string name) => Id("INSERT INTO CountryDetails (CountryName, VisaPrice, PartTimeJobAvailabilityYesOrNo) VALUES (@p0, 8500, 'Yes')", name);
         static string University(object country = null) => Id("INSERT INTO UniversityDetails (UniversityName, CountryDetailsPrimaryId) VALUES (@p0, @p1)", N("U"), country);

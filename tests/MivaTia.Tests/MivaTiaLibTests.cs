@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using MivaTia.Lib;
 using Xunit;
+using static MivaTia.Tests.Unique;
 
 namespace MivaTia.Tests
 {
@@ -10,8 +11,6 @@ namespace MivaTia.Tests
     {
         readonly MivaTiaLib lib = new MivaTiaLib();
 
-        static DataRow[] Rows(DataSet ds) { return ds.Tables[0].Rows.Cast<DataRow>().ToArray(); }
-        static string Id(string sql, params object[] v) { return Convert.ToString(Unique.Scalar(sql + "; SELECT SCOPE_IDENTITY()", v)); }
         static string Student(string n) { return Id("INSERT INTO StudentDetails (FirstName, LastName, UserName, EmailID, Password) VALUES (@p0, 'S', @p0, CONCAT(@p0, '@x.com'), 'pw')", n); }
         static string Counselor(string n) { return Id("INSERT INTO CounselorDetails (FirstName, LastName, LoginName, Password) VALUES (@p0, 'C', @p0, 'right')", n); }
         static string Blog(MivaTiaLib lib, string id, string name, string tag)

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using MivaTia.Lib;
 using Xunit;
+using static MivaTia.Tests.Unique;
 
 namespace MivaTia.Tests
 {
@@ -9,7 +10,6 @@ namespace MivaTia.Tests
     {
         readonly MivaTiaStudentLib lib = new MivaTiaStudentLib();
 
-        static string Id(string sql, params object[] v) => Convert.ToString(Unique.Scalar(sql + "; SELECT SCOPE_IDENTITY()", v));
         static string Student() => Id("INSERT INTO StudentDetails (FirstName) VALUES (@p0)", Unique.Name("s"));
         static string Counsellor(string name) => Id("INSERT INTO CounselorDetails (FirstName, EmailID, RolesPrimaryId) VALUES (@p0, @p0, 2)", name);
         static string Session(string s, string c, string type) => Id("INSERT INTO CounsellingSchedule (StudentDetailsPrimaryId, CounselorDetailsPrimaryId, CounsellingTypeID, CountryApplyed) VALUES (@p0, @p1, @p2, 'Canada')", s, c, type);

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using MivaTia.Lib;
 using Xunit;
+using static MivaTia.Tests.Unique;
 
 namespace MivaTia.Tests
 {
@@ -11,10 +12,8 @@ namespace MivaTia.Tests
         readonly MivaTiaStudentLib lib = new MivaTiaStudentLib();
         const string F = "f.pdf";
 
-        static DataRow[] Rows(DataSet ds, int table = 0) { return ds.Tables[table].Rows.Cast<DataRow>().ToArray(); }
         static DataRow One(DataSet ds, int table = 0) { return Assert.Single(Rows(ds, table)); }
-        static string NewRow(string sql, params object[] values) { return Convert.ToString(Unique.Scalar(sql + "; SELECT SCOPE_IDENTITY()", values)); }
-        static string University() { return NewRow("INSERT INTO UniversityDetails (UniversityName) VALUES ('Uni')"); }
+        static string University() { return Id("INSERT INTO UniversityDetails (UniversityName) VALUES ('Uni')"); }
         static string Mail() { return Unique.Name("s") + "@x.io"; }
         string Student(string email = null) { return lib.StudentSignup(email ?? Mail(), "pw", "Ann", "Lee", "555", "web", "web", "a.png", "India", "School"); }
 
@@ -139,7 +138,7 @@ namespace MivaTia.Tests
         [Fact]
         public void SearchAndShortlist()
         {
-            string id = Student(), uni = Unique.Name("U"), u = NewRow("INSERT INTO UniversityDetails (UniversityName) VALUES (@p0)", uni);
+            string id = Student(), uni = Unique.Name("U"), u = Id("INSERT INTO UniversityDetails (UniversityName) VALUES (@p0)", uni);
             Assert.Equal(u, One(lib.GetSearchDetails("University", uni))["SearchId"].ToString());
             lib.InsertIntoTableShortListFileds(u, id, "University", uni, "Shortlist");
             var row = One(lib.GetShotListedUniversityAndCountry(id, "Shortlist"));
@@ -150,7 +149,7 @@ namespace MivaTia.Tests
         [Fact]
         public void ShortlistToggledOff()
         {
-            string id = Student(), course = NewRow("INSERT INTO UniversityOfferCourses (CourseName) VALUES ('MBA')");
+            string id = Student(), course = Id("INSERT INTO UniversityOfferCourses (CourseName) VALUES ('MBA')");
             Assert.Equal(1, One(lib.insertdeleteCourseShortlist(course, id))["IsAdded"]);
             Assert.Equal("MBA", One(lib.GetShotListedUniversityAndCountry(id, "Shortlist"))["Name"]);
             Assert.Equal(0, One(lib.insertdeleteCourseShortlist(course, id))["IsAdded"]);
@@ -181,7 +180,7 @@ namespace MivaTia.Tests
         public void StudentToDos()
         {
             string id = Unique.Name("7");
-            int todo = int.Parse(NewRow("INSERT INTO ToDo (Responsible, ForUniversity, Subject) VALUES (@p0, '4', 'Visa')", id));
+            int todo = int.Parse(Id("INSERT INTO ToDo (Responsible, ForUniversity, Subject) VALUES (@p0, '4', 'Visa')", id));
             Assert.Equal(1, lib.LibUpDateTodoStatusCommnet(todo, "done"));
             Assert.Equal(1, One(lib.ToDoCount(id, "4"))["CompletedToDo"]);
         }
@@ -189,7 +188,7 @@ namespace MivaTia.Tests
         [Fact]
         public void Recommendations()
         {
-            string id = Student(), u = NewRow("INSERT INTO UniversityDetails (UniversityName) VALUES ('RecU')");
+            string id = Student(), u = Id("INSERT INTO UniversityDetails (UniversityName) VALUES ('RecU')");
             Assert.Equal(1, lib.StudentRecommendationP(u, "8", "9", id, "University"));
             Assert.Equal("RecU", One(lib.getRecommendations(id))["UniversityName"]);
         }
@@ -215,8 +214,8 @@ namespace MivaTia.Tests
         [Fact]
         public void BookingCounsellingSessions()
         {
-            string id = Student(), type = Unique.Name("r"), role = NewRow("INSERT INTO Roles (RoleName) VALUES (@p0)", type);
-            string c = NewRow("INSERT INTO CounselorDetails (FirstName, RolesPrimaryId) VALUES ('Cy', @p0)", role);
+            string id = Student(), type = Unique.Name("r"), role = Id("INSERT INTO Roles (RoleName) VALUES (@p0)", type);
+            string c = Id("INSERT INTO CounselorDetails (FirstName, RolesPrimaryId) VALUES ('Cy', @p0)", role);
             Assert.Equal(1, lib.insertCounsellingScheduleLib("Booked", id, c, "1", new DateTime(2026, 5, 1, 10, 0, 0), new DateTime(2026, 5, 1, 11, 0, 0), "d", "web", "", "pay", "", "", "", ""));
             Assert.Empty(Rows(lib.LibGetFreeCounsular(type, "2026-05-01 10:30:00")));
             Assert.Single(Rows(lib.LibGetFreeCounsular(type, "2026-05-01 11:30:00")));

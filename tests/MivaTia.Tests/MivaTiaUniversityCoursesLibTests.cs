@@ -4,14 +4,13 @@ using System.Linq;
 using MivaTia.Del;
 using MivaTia.Lib;
 using Xunit;
+using static MivaTia.Tests.Unique;
 
 namespace MivaTia.Tests
 {
     public class MivaTiaUniversityCoursesLibTests
     {
         readonly MivaTiaUniversityCoursesLib lib = new MivaTiaUniversityCoursesLib();
-
-        internal static DataRow[] R(DataSet ds, int t = 0) { return ds.Tables[t].Rows.Cast<DataRow>().ToArray(); }
 
         internal static string Id(string table, string columns, params object[] values)
         {
@@ -31,8 +30,8 @@ namespace MivaTia.Tests
             string uid = Uni(), c = Unique.Name("c");
             lib.InsertIntoTableUniversityOfferCourses("U", uid, "1", "Main", "2", "", "3", "", "4", "", c, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "100", "", "1", "", "", "5");
             New("U", uid, "K1", c + "n");
-            var rows = R(lib.getalluniversitycourses(uid));
-            var r = R(lib.GetUniversityOfferCoursesWhereUniversityOfferCoursesPrimaryId(rows[0][0].ToString())).Single();
+            var rows = Rows(lib.getalluniversitycourses(uid));
+            var r = Rows(lib.GetUniversityOfferCoursesWhereUniversityOfferCoursesPrimaryId(rows[0][0].ToString())).Single();
             Assert.Equal(new object[] { c, "Main", 5, 100m, "K1" }, new[] { r["CourseName"], r["UniversityCampus"], r["UniversityCampusSchoolsPrimaryId"], r["CountryCurrencyValue"], rows[1]["CourseCode"] });
         }
 
@@ -43,9 +42,9 @@ namespace MivaTia.Tests
             New("U", uid, k, c);
             New("V", Uni("V"), k, c);
             lib.UpdateIntoTableUniversityOfferCoursesNew("", k, c + "x", "", "1", "", "1", "", "", "", "", "", "", "", "", "", "UG", "", "", "", "", "", "", "", "8", "North", "9", "", "10", uid);
-            var r = R(lib.get1courseuniversitydetailbycoursecode(k, "U")).Single();
+            var r = Rows(lib.get1courseuniversitydetailbycoursecode(k, "U")).Single();
             Assert.Equal(new object[] { c + "x", "UG", "North", 10 }, new[] { r["CourseName"], r["LevelofStudy"], r["UniversityCampus"], r["DepartmentPrimaryId"] });
-            Assert.Equal(c, R(lib.get1courseuniversitydetailbycoursecode(k, "V")).Single()["CourseName"]);
+            Assert.Equal(c, Rows(lib.get1courseuniversitydetailbycoursecode(k, "V")).Single()["CourseName"]);
         }
 
         [Fact]
@@ -54,16 +53,16 @@ namespace MivaTia.Tests
             string n = Unique.Name("U"), uid = Uni(n), c = Unique.Name("c"), l = Unique.Name("L");
             New(n, uid, "K", c, l);
             Assert.All(new[] { lib.getalluniversitycoursesByLeveOfStudy(l), lib.GetCourseSearchBox(), lib.GetCourseSearchBoxWhereUniversityName(n), lib.GetCourseSearchBoxWhereUniversityPrimaryId(uid), lib.GetSearchCourseHereRadComboBox(), lib.GetUniversityDetailsSearchCourseName(uid), lib.GetUniversityOfferCoursesWhereClassifiedTrueAndPositionAsc(), lib.GetCoursebyfilteration("LevelofStudy", l),
-                lib.GetUniversityOfferCoursesWhereClassifiedTrueAndPositionAscSearchCourse("", c.Substring(2), n), lib.GetUniversityOfferCoursesWhereClassifiedTrueAndPositionAscSearchCourseAndDepartmentName(uid, l, c, "rt") }, ds => Assert.Contains(R(ds), r => r["CourseName"].Equals(c)));
-            Assert.Equal(uid, R(lib.GetUniversitySearchBox(c)).Single()[0].ToString());
-            Assert.Contains(R(lib.GetmstCourseDetails()), r => r["CourseName"].Equals("Computer Science"));
+                lib.GetUniversityOfferCoursesWhereClassifiedTrueAndPositionAscSearchCourse("", c.Substring(2), n), lib.GetUniversityOfferCoursesWhereClassifiedTrueAndPositionAscSearchCourseAndDepartmentName(uid, l, c, "rt") }, ds => Assert.Contains(Rows(ds), r => r["CourseName"].Equals(c)));
+            Assert.Equal(uid, Rows(lib.GetUniversitySearchBox(c)).Single()[0].ToString());
+            Assert.Contains(Rows(lib.GetmstCourseDetails()), r => r["CourseName"].Equals("Computer Science"));
         }
 
         [Fact]
         public void SearchFindsNothing()
         {
             string none = Unique.Name("none");
-            Assert.Empty(R(lib.GetUniversitySearchBox(none)).Concat(R(lib.GetUniversityOfferCoursesWhereClassifiedTrueAndPositionAscSearchCourse(null, none, null))).Concat(R(lib.GetCoursebyfilteration("CourseName", none))));
+            Assert.Empty(Rows(lib.GetUniversitySearchBox(none)).Concat(Rows(lib.GetUniversityOfferCoursesWhereClassifiedTrueAndPositionAscSearchCourse(null, none, null))).Concat(Rows(lib.GetCoursebyfilteration("CourseName", none))));
             Assert.Throws<ArgumentException>(() => lib.GetCoursebyfilteration("1 = 1 OR CourseName", none));
         }
 
@@ -73,15 +72,15 @@ namespace MivaTia.Tests
             string uid = Uni(), other = Uni("W"), c = Unique.Name("c"), k = Unique.Name("k");
             New("U", uid, k, c);
             New("W", other, k, c);
-            string cid = R(lib.getalluniversitycourses(uid))[0][0].ToString();
-            Assert.Single(R(lib.getcoursedetails(cid, uid)));
-            Assert.Contains(R(lib.getcourseuniversitydetailDefault()), r => r[0].ToString() == cid);
-            Assert.Equal("W", R(lib.getcourseuniversitydetailbycoursecodeForviewmore(k, "U")).Single()["UniversityName"]);
-            Assert.Equal(2, R(lib.getcourseuniversitydetailbycoursecode(k)).Length);
+            string cid = Rows(lib.getalluniversitycourses(uid))[0][0].ToString();
+            Assert.Single(Rows(lib.getcoursedetails(cid, uid)));
+            Assert.Contains(Rows(lib.getcourseuniversitydetailDefault()), r => r[0].ToString() == cid);
+            Assert.Equal("W", Rows(lib.getcourseuniversitydetailbycoursecodeForviewmore(k, "U")).Single()["UniversityName"]);
+            Assert.Equal(2, Rows(lib.getcourseuniversitydetailbycoursecode(k)).Length);
             new MivatiaAllUniversityPanelLib().InsertNewCourses(c, "1", uid, "1", "about", "", "", "", "", "", "", "", "", "", "", "", "PG", "MSc");
             string id = Unique.Scalar("SELECT CourseID FROM NewCourses WHERE CourseName = @p0", c).ToString();
-            Assert.Equal(new object[] { "U", "Bachelor of Science", "about" }, new[] { R(lib.GetCourseDetails(id)).Single()["UniversityName"], R(lib.GetCourseDetails(uid, id)).Single()["CourseDegree"], R(lib.GetMetaDataForCourse(id)).Single()["AboutBlock"] });
-            Assert.Empty(R(lib.GetCourseDetails(other, id)));
+            Assert.Equal(new object[] { "U", "Bachelor of Science", "about" }, new[] { Rows(lib.GetCourseDetails(id)).Single()["UniversityName"], Rows(lib.GetCourseDetails(uid, id)).Single()["CourseDegree"], Rows(lib.GetMetaDataForCourse(id)).Single()["AboutBlock"] });
+            Assert.Empty(Rows(lib.GetCourseDetails(other, id)));
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using MivaTia.Lib;
 using Xunit;
+using static MivaTia.Tests.Unique;
 
 namespace MivaTia.Tests
 {
@@ -10,9 +11,6 @@ namespace MivaTia.Tests
     {
         readonly MivaTiaUniversityLib lib = new MivaTiaUniversityLib();
 
-        static DataRow[] R(DataSet ds) => ds.Tables[0].Rows.Cast<DataRow>().ToArray();
-        static object One(DataSet ds, string col) => R(ds).Single()[col];
-        static int New(string sql, params object[] v) => Convert.ToInt32(Unique.Scalar(sql + "; SELECT SCOPE_IDENTITY()", v));
         static int Uni(string name, object country = null) => New("INSERT INTO UniversityDetails (UniversityName, CountryDetailsPrimaryId, InstitutionType, IsClassified) VALUES (@p0, @p1, 'Public', 1)", name, country ?? DBNull.Value);
         static string Country() => New("INSERT INTO CountryDetails (CountryName) VALUES ('c')").ToString();
 
@@ -42,7 +40,7 @@ namespace MivaTia.Tests
             string id = Insert(), name = Unique.Name("R");
             Assert.Equal(1, Wide("UpdateTableUniversityDetail", 116, 0, name, 70, "S2", 81, id, 102, "A2", 111, true, 112, false));
             Assert.Equal(name, One(lib.GetUniversityDetails(id), "UniversityName"));
-            var ids = R(lib.GetUniversityDetailWhereUniversityDetailsPrimaryId(id)).Single();
+            var ids = Rows(lib.GetUniversityDetailWhereUniversityDetailsPrimaryId(id)).Single();
             Assert.Equal("A2", One(lib.GetUniversityCampus(ids["UniversityCampusPrimaryId"].ToString()), "Address"));
             Assert.Equal("S2", One(lib.GetUniversityCampusSchools(ids["UniversitySchoolsPrimaryId"].ToString()), "SchoolName"));
         }
@@ -69,8 +67,8 @@ namespace MivaTia.Tests
             string p = Unique.Name("L"), country = Country();
             foreach (var n in "CAB") Uni(p + n, country);
             Assert.Equal(p + "C", One(lib.GetUniversityDetailsWhereCountryIDMatch(country, 2, 2), "UniversityName"));
-            Assert.Empty(R(lib.GetUniversityDetailsWhereCountryIDMatch(country, 3, 2)));
-            Assert.Equal(3, R(lib.GetUniversityDetails(p, "Public")).Length);
+            Assert.Empty(Rows(lib.GetUniversityDetailsWhereCountryIDMatch(country, 3, 2)));
+            Assert.Equal(3, Rows(lib.GetUniversityDetails(p, "Public")).Length);
         }
 
         [Fact]
@@ -79,7 +77,7 @@ namespace MivaTia.Tests
             string s = Unique.Name("9"), country = Country();
             int id = Uni("U", country);
             New("INSERT INTO ShortListFileds (StudentDetailsPrimaryId, FiledsPrimaryId, Type, FiledsType) VALUES (@p0, @p1, 'University', 'Compare')", s, id);
-            var row = R(lib.GetUniversityDetailswithCompareAndShortlistthroughCountry(s, country)).Single(r => r["UniversityDetailsPrimaryId"].Equals(id));
+            var row = Rows(lib.GetUniversityDetailswithCompareAndShortlistthroughCountry(s, country)).Single(r => r["UniversityDetailsPrimaryId"].Equals(id));
             Assert.Equal(new object[] { 0, 1 }, new[] { row["ShortListed"], row["Compared"] });
             Assert.Equal(id, One(lib.UniversitiesCompare(s, "University"), "UniversityDetailsPrimaryId"));
         }
@@ -101,7 +99,7 @@ namespace MivaTia.Tests
             string course = New("INSERT INTO UniversityOfferCourses (UniversityDetailsPrimaryId, CourseName, LevelofStudy) VALUES (@p0, 'BSc', 'UG')", id).ToString();
             Assert.Equal("BSc", One(lib.GetUniversityCourses(id.ToString(), "UG"), "CourseName"));
             lib.DeleteUniversityCourse(course);
-            Assert.Empty(R(lib.UnivCoursedetail(id.ToString())));
+            Assert.Empty(Rows(lib.UnivCoursedetail(id.ToString())));
         }
 
         [Fact]

@@ -3,17 +3,13 @@ using System.Data;
 using System.Linq;
 using MivaTia.Lib;
 using Xunit;
+using static MivaTia.Tests.Unique;
 
 namespace MivaTia.Tests
 {
     public class MivaTia_PackagesLibTests
     {
         readonly MivaTia_PackagesLib lib = new MivaTia_PackagesLib();
-
-        static int NewRow(string sql, params object[] values)
-        {
-            return Convert.ToInt32(Unique.Scalar(sql + "; SELECT SCOPE_IDENTITY()", values));
-        }
 
         [Fact]
         public void BrowsePackages()
@@ -26,11 +22,11 @@ namespace MivaTia.Tests
         [Fact]
         public void UniversitiesOfAPackage()
         {
-            int pack = NewRow("INSERT INTO Packages (PackageName) VALUES (@p0)", Unique.Name("pack"));
+            int pack = New("INSERT INTO Packages (PackageName) VALUES (@p0)", Unique.Name("pack"));
             var names = new[] { Unique.Name("B"), Unique.Name("A") };
             int university = 0;
             foreach (var name in names)
-                NewRow("INSERT INTO PackageUniversities (PackageId, UniversityDetailsPrimaryId) VALUES (@p0, @p1)", pack, university = NewRow("INSERT INTO UniversityDetails (UniversityName) VALUES (@p0)", name));
+                New("INSERT INTO PackageUniversities (PackageId, UniversityDetailsPrimaryId) VALUES (@p0, @p1)", pack, university = New("INSERT INTO UniversityDetails (UniversityName) VALUES (@p0)", name));
             var all = lib.GetUniversityListSortByPackage(pack).Tables[0];
             Assert.Equal(new[] { names[1], names[0] }, all.Rows.Cast<DataRow>().Select(r => (string)r["UniversityName"]));
             var page2 = lib.GetUniversityListSortByPackage(pack, 2, 1).Tables[0];
@@ -46,7 +42,7 @@ namespace MivaTia.Tests
         [Fact]
         public void StudentPackage()
         {
-            string student = NewRow("INSERT INTO StudentDetails (EmailID) VALUES (@p0)", Unique.Name("s")).ToString();
+            string student = New("INSERT INTO StudentDetails (EmailID) VALUES (@p0)", Unique.Name("s")).ToString();
             Assert.Equal(1, lib.InsertIntoPackageDetailsOfStudent(student, "1"));
             Assert.Contains(lib.CheckUserPackageIsExistOrNot().Tables[0].Rows.Cast<DataRow>(), r => r["StudentDetailsPrimaryId"].ToString() == student);
             Assert.Equal("Basic", lib.GetLastpackDetailByStudent(student).Tables[0].Rows[0]["PackageName"]);

@@ -1,9 +1,11 @@
 using System;
+using System.Data;
+using System.Linq;
 using MivaTia.Del;
 
 namespace MivaTia.Tests
 {
-    /// <summary>Values no other test writes, and a look at what the database holds.</summary>
+    /// <summary>Values no other test writes, rows a test writes itself, and a look at what the database holds.</summary>
     static class Unique
     {
         public static string Name(string prefix)
@@ -14,6 +16,27 @@ namespace MivaTia.Tests
         public static object Scalar(string sql, params object[] values)
         {
             return SqlHelper.ExecuteScalar(sql, values);
+        }
+
+        /// <summary>Runs an INSERT and returns the new row's id.</summary>
+        public static string Id(string sql, params object[] values)
+        {
+            return Convert.ToString(Scalar(sql + "; SELECT SCOPE_IDENTITY()", values));
+        }
+
+        public static int New(string sql, params object[] values)
+        {
+            return Convert.ToInt32(Id(sql, values));
+        }
+
+        public static DataRow[] Rows(DataSet ds, int table = 0)
+        {
+            return ds.Tables[table].Rows.Cast<DataRow>().ToArray();
+        }
+
+        public static object One(DataSet ds, string column)
+        {
+            return Rows(ds).Single()[column];
         }
     }
 }
