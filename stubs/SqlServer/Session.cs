@@ -12,6 +12,7 @@ sealed class Session(TcpClient client, int spid)
     readonly NetworkStream net = client.GetStream();
     int packetSize = 4096;
     SqliteConnection db;
+    long? scope; // SCOPE_IDENTITY(): the last identity that the current request inserted
 
     public void Run()
     {
@@ -96,6 +97,7 @@ sealed class Session(TcpClient client, int spid)
         packetSize = Math.Clamp(BitConverter.ToInt32(d, 8), 512, 32767);
         string database = Encoding.Unicode.GetString(d, BitConverter.ToUInt16(d, 68), 2 * BitConverter.ToUInt16(d, 70));
         db = Sql.Open();
+        db.CreateFunction("SCOPE_IDENTITY", () => scope);
         var b = new Buf();
         b.Tok(0xE3, t => { t.B(1); t.BStr(database); t.BStr("master"); });
         b.Tok(0xE3, t => { t.B(7); t.B(5); t.Bytes(Collation); t.B(0); });
@@ -132,6 +134,7 @@ sealed class Session(TcpClient client, int spid)
     byte[] Execute(string text, List<(string Name, object Value)> ps, bool rpc)
     {
         var b = new Buf();
+        scope = null;
         foreach (var st in Sql.Statements(text))
         {
             if (Program.Log) Console.Error.WriteLine($"[{spid}] {st}");
@@ -144,6 +147,7 @@ sealed class Session(TcpClient client, int spid)
                     if (r.FieldCount > 0) { Result(b, r, rpc); continue; }
                     var kw = st.Split((char[])null, 2, StringSplitOptions.RemoveEmptyEntries)[0].ToUpperInvariant();
                     int cur = kw switch { "INSERT" => 0xC3, "DELETE" => 0xC4, "UPDATE" => 0xC5, _ => 0 };
+                    if (cur == 0xC3 && r.RecordsAffected > 0) scope = SQLitePCL.raw.sqlite3_last_insert_rowid(db.Handle);
                     Done(b, rpc ? 0xFF : 0xFD, cur == 0 ? 0x01 : 0x11, cur, cur == 0 ? 0 : Math.Max(0, r.RecordsAffected));
                 }
                 Sql.AfterCreate(db, st);

@@ -3,13 +3,17 @@ using System.Text;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
-// The SQLite side: T-SQL rewrites, statement splitting, BIT/DATETIME normalizing triggers and the
-// conversions of values on their way out.
+// The SQLite side: T-SQL rewrites, statement splitting, BIT/INT/DATETIME normalizing triggers (and
+// the same conversions for parameters compared with such columns) and the conversions of values on
+// their way out.
 static class Sql
 {
     static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
     const RegexOptions I = RegexOptions.IgnoreCase;
     public const string DateFormat = "yyyy-MM-dd HH:mm:ss.fff";
+    // tsnorm's kind of each column name: 0 datetime, 1 bit, 2 int; -1 for other types and for a name
+    // that the schema declares with different kinds in different tables.
+    static readonly Dictionary<string, int> Kinds = new(StringComparer.OrdinalIgnoreCase);
 
     public static SqliteConnection Open()
     {
@@ -41,12 +45,16 @@ static class Sql
         s = Regex.Replace(s, @"\bINT\s+IDENTITY\s*\(\s*1\s*,\s*1\s*\)\s+PRIMARY\s+KEY\b", "INTEGER PRIMARY KEY AUTOINCREMENT", I);
         s = Regex.Replace(s, @"(?<!\bAS\s+)\bNVARCHAR\s*\(\s*MAX\s*\)", "TEXT COLLATE NOCASE", I);
         s = Regex.Replace(s, @"\bNVARCHAR\s*\(\s*MAX\s*\)", "TEXT", I);
-        s = Regex.Replace(s, @"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", I);
         s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)", "CURRENT_TIMESTAMP", I);
+        // A parameter compared with an INT, BIT or DATETIME column converts as SQL Server converts it.
+        s = Regex.Replace(s, @"\b(\w+)(\s*(?:[<>]?=|<>|<|>)\s*)(@\w+)", c => c.Groups[1].Value + c.Groups[2].Value + Typed(c.Groups[1].Value, c.Groups[3].Value));
+        s = Regex.Replace(s, @"\b(\w+)\s+IN\s*\(\s*@[^)]*\)", c => Regex.Replace(c.Value, @"@\w+", p => Typed(c.Groups[1].Value, p.Value)), I);
         var m = Regex.Match(s, @"^(SELECT\s+(?:DISTINCT\s+)?)TOP\s*(?:\(\s*([^)\s]+)\s*\)|(\d+|@\w+))", I);
         if (m.Success) s = m.Groups[1].Value + s[m.Length..] + "\nLIMIT " + m.Groups[2].Value + m.Groups[3].Value;
         return s;
     }
+
+    static string Typed(string column, string p) => Kinds.TryGetValue(column, out var k) && k >= 0 ? $"tsnorm({p}, {k})" : p;
 
     public static void Run(SqliteConnection c, string st)
     {
@@ -65,8 +73,12 @@ static class Sql
         using (var q = new SqliteCommand($"SELECT name, upper(type) FROM pragma_table_info('{t}')", c))
         using (var r = q.ExecuteReader())
             while (r.Read())
+            {
+                int kind = r.GetString(1) switch { "BIT" => 1, "INT" or "INTEGER" => 2, "DATETIME" => 0, _ => -1 };
+                Kinds[r.GetString(0)] = Kinds.TryGetValue(r.GetString(0), out var k) && k != kind ? -1 : kind;
                 if (r.GetString(1) is "BIT" or "INT" or "DATETIME")
-                    set.Add($"\"{r.GetString(0)}\" = tsnorm(\"{r.GetString(0)}\", {(r.GetString(1) == "BIT" ? 1 : r.GetString(1) == "INT" ? 2 : 0)})");
+                    set.Add($"\"{r.GetString(0)}\" = tsnorm(\"{r.GetString(0)}\", {kind})");
+            }
         if (set.Count == 0) return;
         var body = $"BEGIN UPDATE \"{t}\" SET {string.Join(", ", set)} WHERE rowid = NEW.rowid; END";
         foreach (var ev in new[] { "INSERT", "UPDATE" })

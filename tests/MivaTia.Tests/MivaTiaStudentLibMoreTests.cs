@@ -119,6 +119,7 @@ namespace MivaTia.Tests
             string s = Student(), e = Event(Unique.Name("e"), "").ToString();
             Assert.False((bool)First(lib.EventRegister(e, s), "IsPaid"));
             Assert.Equal(250m, First(lib.RegisterEventsforpaid(e, s), "Amount"));
+            Assert.Equal(0, Rows(lib.RegisterEventsforpaid("999999", s)));
             Assert.Equal(2, Rows(lib.EventRegisterDetails(), "StudentDetailsPrimaryId = " + s));
         }
 

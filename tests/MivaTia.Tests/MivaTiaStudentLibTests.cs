@@ -174,6 +174,8 @@ namespace MivaTia.Tests
             Assert.Equal(1, One(lib.InsertIntoStudentDetailsSetApplyUniversityCount(id, u, "7", "MBA", "Uni", "a1", "a2", "c1", "c2", 1, "sop", "l1", "l2", "l3"))["ApplyUniversityCount"]);
             Assert.Equal(1, lib.UpdateStudentNotificationsP(id, u, "Offer", "Pay fee"));
             Assert.Equal("Pay fee", One(lib.GetMyAppStatus(id, u))["NextStep"]);
+            lib.InsertIntoStudentDetailsSetApplyUniversityCount(id, u, "", "", "Uni", "a1", "a2", "c1", "c2", 1, "sop", "l1", "l2", "l3");
+            Assert.Equal("University", One(lib.BindApplyNowDetails(id, u, ""))["ApplicationType"]);
         }
 
         [Fact]
@@ -217,8 +219,8 @@ namespace MivaTia.Tests
             string id = Student(), type = Unique.Name("r"), role = Id("INSERT INTO Roles (RoleName) VALUES (@p0)", type);
             string c = Id("INSERT INTO CounselorDetails (FirstName, RolesPrimaryId) VALUES ('Cy', @p0)", role);
             Assert.Equal(1, lib.insertCounsellingScheduleLib("Booked", id, c, "1", new DateTime(2026, 5, 1, 10, 0, 0), new DateTime(2026, 5, 1, 11, 0, 0), "d", "web", "", "pay", "", "", "", ""));
-            Assert.Empty(Rows(lib.LibGetFreeCounsular(type, "2026-05-01 10:30:00")));
-            Assert.Single(Rows(lib.LibGetFreeCounsular(type, "2026-05-01 11:30:00")));
+            Assert.Empty(Rows(lib.LibGetFreeCounsular(type, "2026-05-01T10:00:00")));
+            Assert.Single(Rows(lib.LibGetFreeCounsular(type, "2026-05-01 11:00:00")));
             using (var r = lib.LibGetCounsullingTime(id))
                 Assert.True(r.Read() && "Booked".Equals(r["Status"]));
         }
