@@ -167,8 +167,6 @@ CREATE TABLE StudentDetails (
 
 CREATE TABLE CounselorDetails (
     CounselorDetailsPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
-    FirstName NVARCHAR(MAX),
-    LastName NVARCHAR(MAX),
     LoginName NVARCHAR(MAX),
     Password NVARCHAR(MAX),
     EmailID NVARCHAR(MAX),
@@ -400,7 +398,6 @@ CREATE TABLE UniversityDetails (
     UniversityAdminDetailsPrimaryId INT,
     RoleType NVARCHAR(MAX),
     FromWikipedia BIT DEFAULT 0,
-    NoOfViews INT DEFAULT 0,
     LoginName NVARCHAR(MAX),
     ShortAddress NVARCHAR(MAX),
     Website NVARCHAR(MAX)
@@ -409,7 +406,6 @@ CREATE TABLE UniversityDetails (
 CREATE TABLE UniversityAdminDetails (
     UniversityAdminDetailsPrimaryId INT IDENTITY(1,1) PRIMARY KEY,
     UniversityDetailsPrimaryId INT,
-    Name NVARCHAR(MAX),
     EmailID NVARCHAR(MAX),
     Password NVARCHAR(MAX),
     IsActive BIT DEFAULT 1,
@@ -433,7 +429,6 @@ CREATE TABLE UniversityOfferCourses (
     IsClassified BIT DEFAULT 1,
     CreateDate DATETIME DEFAULT CURRENT_TIMESTAMP,
     IsActive BIT DEFAULT 1,
-    SubjectDetailsPrimaryId INT,
     UniversityCampusPrimaryId INT,
     DepartmentPrimaryId INT,
     SubDepartmentPrimaryId INT,
@@ -1716,6 +1711,7 @@ INSERT INTO Roles (RoleName) VALUES ('Admin');
 INSERT INTO Roles (RoleName) VALUES ('Counselor');
 INSERT INTO Packages (PackageName, ProductId, Price) VALUES ('Basic', 1, 0);
 INSERT INTO Packages (PackageName, ProductId, Price) VALUES ('Premium', 2, 499);
+INSERT INTO Packages (PackageName, ProductId, Price) VALUES ('Shortlisting', 3, 199);
 INSERT INTO PagesDetails (PageName, PageUrl) VALUES ('Students', 'Students.aspx');
 INSERT INTO PagesDetails (PageName, PageUrl) VALUES ('Counselling Coupons', 'CounsellingCoupons.aspx');
 INSERT INTO PagesDetails (PageName, PageUrl) VALUES ('Guidance Enquiries', 'GuidanceEnquiries.aspx');

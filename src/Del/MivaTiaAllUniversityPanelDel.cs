@@ -135,7 +135,7 @@ namespace MivaTia.Del
 
         public DataSet UniversityLoginList()
         {
-            return SqlHelper.GetDataSet("SELECT a.UniversityAdminDetailsPrimaryId, a.Name, a.EmailID, a.IsActive, a.CreateDate, u.UniversityDetailsPrimaryId, u.UniversityName FROM UniversityAdminDetails a LEFT JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = a.UniversityDetailsPrimaryId ORDER BY a.UniversityAdminDetailsPrimaryId DESC");
+            return SqlHelper.GetDataSet("SELECT a.UniversityAdminDetailsPrimaryId, a.FirstName, a.LastName, a.EmailID, a.IsActive, a.CreateDate, u.UniversityDetailsPrimaryId, u.UniversityName FROM UniversityAdminDetails a LEFT JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = a.UniversityDetailsPrimaryId ORDER BY a.UniversityAdminDetailsPrimaryId DESC");
         }
 
         public DataSet UniversityNameList()

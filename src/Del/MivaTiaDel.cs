@@ -8,12 +8,12 @@ namespace MivaTia.Del
     {
         public DataSet GetAccountLoginDetails(string strUserName, string strPassword)
         {
-            return SqlHelper.GetDataSet("SELECT c.*, r.RoleName FROM CounselorDetails c LEFT JOIN Roles r ON r.RolesPrimaryId = c.RolesPrimaryId WHERE c.LoginName = @p0 AND c.Password = @p1 AND c.IsActive = 1", strUserName, strPassword);
+            return SqlHelper.GetDataSet("SELECT c.*, r.RoleName FROM CounselorDetails c LEFT JOIN Roles r ON r.RolesPrimaryId = c.RolesPrimaryId WHERE (c.LoginName = @p0 OR c.EmailID = @p0) AND c.Password = @p1 AND c.IsActive = 1", strUserName, strPassword);
         }
 
         public DataSet ForgotPassword(string username, string action)
         {
-            return SqlHelper.GetDataSet("SELECT StudentDetailsPrimaryId AS UserId, FirstName, EmailID FROM StudentDetails WHERE @p1 = 'Student' AND (EmailID = @p0 OR UserName = @p0) UNION ALL SELECT CounselorDetailsPrimaryId, FirstName, EmailID FROM CounselorDetails WHERE @p1 <> 'Student' AND (EmailID = @p0 OR LoginName = @p0)", username, action);
+            return SqlHelper.GetDataSet("SELECT StudentDetailsPrimaryId AS UserId, FirstName, EmailID FROM StudentDetails WHERE @p1 = 'Student' AND (EmailID = @p0 OR UserName = @p0) UNION ALL SELECT CounselorDetailsPrimaryId, Name, EmailID FROM CounselorDetails WHERE @p1 <> 'Student' AND (EmailID = @p0 OR LoginName = @p0)", username, action);
         }
 
         public int ForgotPassword(string username, string action, string password)
@@ -43,12 +43,12 @@ namespace MivaTia.Del
 
         public DataSet GetSendToSearch(string strId, string strType, string strStudentChat)
         {
-            return SqlHelper.GetDataSet("SELECT StudentDetailsPrimaryId AS ID, CONCAT(FirstName, ' ', LastName) AS Name, 'Student' AS Type FROM StudentDetails WHERE @p1 <> 'Student' AND (@p2 <> 'True' OR StudentDetailsPrimaryId IN (SELECT StudentDetailsPrimaryId FROM ChatDetails WHERE CounselorDetailsPrimaryId = @p0)) UNION ALL SELECT CounselorDetailsPrimaryId, CONCAT(FirstName, ' ', LastName), 'Counselor' FROM CounselorDetails WHERE @p1 = 'Student' AND IsActive = 1 AND (@p2 <> 'True' OR CounselorDetailsPrimaryId IN (SELECT CounselorDetailsPrimaryId FROM ChatDetails WHERE StudentDetailsPrimaryId = @p0))", strId, strType, strStudentChat);
+            return SqlHelper.GetDataSet("SELECT StudentDetailsPrimaryId AS ID, CONCAT(FirstName, ' ', LastName) AS Name, 'Student' AS Type FROM StudentDetails WHERE @p1 <> 'Student' AND (@p2 <> 'True' OR StudentDetailsPrimaryId IN (SELECT StudentDetailsPrimaryId FROM ChatDetails WHERE CounselorDetailsPrimaryId = @p0)) UNION ALL SELECT CounselorDetailsPrimaryId, Name, 'Counselor' FROM CounselorDetails WHERE @p1 = 'Student' AND IsActive = 1 AND (@p2 <> 'True' OR CounselorDetailsPrimaryId IN (SELECT CounselorDetailsPrimaryId FROM ChatDetails WHERE StudentDetailsPrimaryId = @p0))", strId, strType, strStudentChat);
         }
 
         public DataSet GetSendToSearch()
         {
-            return SqlHelper.GetDataSet("SELECT StudentDetailsPrimaryId AS ID, CONCAT(FirstName, ' ', LastName) AS Name, 'Student' AS Type FROM StudentDetails UNION ALL SELECT CounselorDetailsPrimaryId, CONCAT(FirstName, ' ', LastName), 'Counselor' FROM CounselorDetails WHERE IsActive = 1");
+            return SqlHelper.GetDataSet("SELECT StudentDetailsPrimaryId AS ID, CONCAT(FirstName, ' ', LastName) AS Name, 'Student' AS Type FROM StudentDetails UNION ALL SELECT CounselorDetailsPrimaryId, Name, 'Counselor' FROM CounselorDetails WHERE IsActive = 1");
         }
 
         public void InsertIntoTableChatDetailsSendToCounselor(string strStudentDetailsPrimaryId, string strMessage, string strLoginType, string strCounselorDetailsPrimaryId)
@@ -484,12 +484,16 @@ namespace MivaTia.Del
 
         public DataSet GetCourseDetails()
         {
-            return SqlHelper.GetDataSet("SELECT c.*, u.UniversityName FROM UniversityOfferCourses c LEFT JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = c.UniversityDetailsPrimaryId ORDER BY c.UniversityOfferCoursesPrimaryId DESC");
+            DataSet ds = SqlHelper.GetDataSet("SELECT u.UniversityName, c.* FROM UniversityOfferCourses c LEFT JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = c.UniversityDetailsPrimaryId ORDER BY c.UniversityOfferCoursesPrimaryId DESC");
+            ds.Tables[0].Columns.Remove("UniversityName1"); // the course's own copy; its university's name stays
+            return ds;
         }
 
         public DataSet GetCoursesType(string strCourseType, string strCourseDetailsText)
         {
-            return SqlHelper.GetDataSet("SELECT c.*, l.CourseLevelName, u.UniversityName FROM UniversityOfferCourses c JOIN MstCourseLevel l ON l.MstCourseLevelPrimaryId = c.CourseLevel LEFT JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = c.UniversityDetailsPrimaryId WHERE l.CourseLevelName = @p0 AND c.CourseName LIKE CONCAT('%', @p1, '%')", strCourseType, strCourseDetailsText);
+            DataSet ds = SqlHelper.GetDataSet("SELECT u.UniversityName, c.*, l.CourseLevelName FROM UniversityOfferCourses c JOIN MstCourseLevel l ON l.MstCourseLevelPrimaryId = c.CourseLevel LEFT JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = c.UniversityDetailsPrimaryId WHERE l.CourseLevelName = @p0 AND c.CourseName LIKE CONCAT('%', @p1, '%')", strCourseType, strCourseDetailsText);
+            ds.Tables[0].Columns.Remove("UniversityName1");
+            return ds;
         }
 
         public DataSet BindIntakes(string UniversityID)
@@ -579,7 +583,7 @@ namespace MivaTia.Del
 
         public DataSet Subjectlist()
         {
-            return SqlHelper.GetDataSet("SELECT s.SubjectDetailsPrimaryId, s.SubjectName, (SELECT COUNT(*) FROM UniversityOfferCourses c WHERE c.SubjectDetailsPrimaryId = s.SubjectDetailsPrimaryId) AS CourseCount FROM SubjectDetails s ORDER BY s.SubjectName");
+            return SqlHelper.GetDataSet("SELECT s.SubjectDetailsPrimaryId, s.SubjectName, (SELECT COUNT(*) FROM NewCourses c WHERE c.SubjectID = s.SubjectDetailsPrimaryId) AS CourseCount FROM SubjectDetails s ORDER BY s.SubjectName");
         }
 
         public DataSet selectCountry()
@@ -763,7 +767,7 @@ namespace MivaTia.Del
 
         public DataSet validcouponforonetime(string Couponno, string studentid, string type)
         {
-            return SqlHelper.GetDataSet("SELECT c.* FROM CounsellingCouponDetails c WHERE c.CouponCode = @p0 AND c.CounsellingName = @p2 AND c.IsActive = 1 AND NOT EXISTS (SELECT 1 FROM StudentCoupon s WHERE s.CounsellingCouponDetailsPrimaryId = c.CounsellingCouponDetailsPrimaryId AND s.StudentDetailsPrimaryId = @p1 AND s.IsUsed = 1)", Couponno, studentid, type);
+            return SqlHelper.GetDataSet("SELECT c.* FROM CounsellingCouponDetails c WHERE c.CouponCode = @p0 AND c.CounsellingName = @p2 AND c.IsActive = 1 AND GETDATE() BETWEEN c.StartDate AND c.EndDate AND c.NoOfCoupon > 0 AND NOT EXISTS (SELECT 1 FROM StudentCoupon s WHERE s.CounsellingCouponDetailsPrimaryId = c.CounsellingCouponDetailsPrimaryId AND s.StudentDetailsPrimaryId = @p1 AND s.IsUsed = 1)", Couponno, studentid, type);
         }
 
         public DataSet CheckCoupanToStudentIsExistOrNot(string StdId)
@@ -1671,7 +1675,7 @@ namespace MivaTia.Del
 
         public DataSet GetCourseListData(string DataId)
         {
-            return SqlHelper.GetDataSet("SELECT o.*, u.UniversityName AS University" + CourseFrom + " WHERE o.SubjectDetailsPrimaryId = @p0 ORDER BY o.CourseName", DataId);
+            return SqlHelper.GetDataSet("SELECT c.*, u.UniversityName AS University FROM NewCourses c LEFT JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = c.UniversityID WHERE c.SubjectID = @p0 ORDER BY c.CourseName", DataId);
         }
 
         public DataSet GetCourseListDataByUniversities(string DataId)

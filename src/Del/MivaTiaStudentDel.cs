@@ -22,7 +22,7 @@ namespace MivaTia.Del
         const string Shortlist = " FROM ShortListFileds WHERE FiledsPrimaryId = @p0 AND StudentDetailsPrimaryId = @p1 AND FiledsType = @p2 AND Type = @p3";
         const string ToDoCounts = "SELECT COUNT(*) AS TotalToDo, COALESCE(SUM(CASE WHEN Status = 'Completed' THEN 1 ELSE 0 END), 0) AS CompletedToDo, COALESCE(SUM(CASE WHEN Status = 'Completed' THEN 0 ELSE 1 END), 0) AS PendingToDo FROM ToDo WHERE Responsible = @p0";
         const string Sections = "CASE WHEN Gender IS NULL THEN 0 ELSE 1 END AS GeneralInfo, CASE WHEN SeniorSecondaryPercentage IS NULL AND GraduationPercentage IS NULL THEN 0 ELSE 1 END AS Education, CASE WHEN PersonalProfileAreYouEmployed IS NULL THEN 0 ELSE 1 END AS WorkInfo, CASE WHEN IeltsToeflPteScore IS NULL THEN 0 ELSE 1 END AS TestScores FROM StudentDetails";
-        const string Schedule = "SELECT s.*, c.FirstName AS CounselorFirstName, c.LastName AS CounselorLastName, d.CounsellingName FROM CounsellingSchedule s LEFT JOIN CounselorDetails c ON c.CounselorDetailsPrimaryId = s.CounselorDetailsPrimaryId LEFT JOIN CounsellingDetails d ON d.CounsellingDetailsPrimaryId = s.CounsellingTypeID";
+        const string Schedule = "SELECT s.*, c.Name AS CounselorName, d.CounsellingName FROM CounsellingSchedule s LEFT JOIN CounselorDetails c ON c.CounselorDetailsPrimaryId = s.CounselorDetailsPrimaryId LEFT JOIN CounsellingDetails d ON d.CounsellingDetailsPrimaryId = s.CounsellingTypeID";
 
         static string Allowed(string column, string columns)
         {
@@ -500,7 +500,7 @@ namespace MivaTia.Del
 
         public DataSet BindStudentChatContacts(string id)
         {
-            return SqlHelper.GetDataSet("SELECT c.CounselorDetailsPrimaryId, c.FirstName, c.LastName, c.LoginName FROM CounselorDetails c JOIN StudentDetails s ON s.CounselorDetailsPrimaryId = c.CounselorDetailsPrimaryId WHERE s.StudentDetailsPrimaryId = @p0", id);
+            return SqlHelper.GetDataSet("SELECT c.CounselorDetailsPrimaryId, c.Name, c.LoginName FROM CounselorDetails c JOIN StudentDetails s ON s.CounselorDetailsPrimaryId = c.CounselorDetailsPrimaryId WHERE s.StudentDetailsPrimaryId = @p0", id);
         }
 
         public DataSet GetReceiverType(string receiverName)
@@ -697,7 +697,7 @@ namespace MivaTia.Del
 
         public DataSet DelGetFreeCounsular(string type, string eventStartDate)
         {
-            return SqlHelper.GetDataSet("SELECT c.CounselorDetailsPrimaryId, c.FirstName, c.LastName FROM CounselorDetails c JOIN Roles r ON r.RolesPrimaryId = c.RolesPrimaryId WHERE r.RoleName = @p0 AND c.IsActive = 1 AND NOT EXISTS (SELECT 1 FROM CounsellingSchedule s WHERE s.CounselorDetailsPrimaryId = c.CounselorDetailsPrimaryId AND s.CounsellingStartTime <= @p1 AND s.CounsellingEndTime > @p1)", type, eventStartDate);
+            return SqlHelper.GetDataSet("SELECT c.CounselorDetailsPrimaryId, c.Name FROM CounselorDetails c JOIN Roles r ON r.RolesPrimaryId = c.RolesPrimaryId WHERE r.RoleName = @p0 AND c.IsActive = 1 AND NOT EXISTS (SELECT 1 FROM CounsellingSchedule s WHERE s.CounselorDetailsPrimaryId = c.CounselorDetailsPrimaryId AND s.CounsellingStartTime <= @p1 AND s.CounsellingEndTime > @p1)", type, eventStartDate);
         }
 
         public DataSet DelGetCounsularBusyTime(string counsellorId)
@@ -735,9 +735,9 @@ namespace MivaTia.Del
             return SqlHelper.GetDataSet("SELECT (SELECT COUNT(*) FROM StudentDetails) AS Students, (SELECT COUNT(*) FROM CounselorDetails) AS Counsellors, (SELECT COUNT(*) FROM CounsellingSchedule) AS CounsellingSessions");
         }
 
-        const string Counsellor = "SELECT c.CounselorDetailsPrimaryId, c.FirstName, c.LastName, c.EmailID, c.MobileNumber FROM CounselorDetails c";
+        const string Counsellor = "SELECT c.CounselorDetailsPrimaryId, c.Name, c.EmailID, c.MobileNumber FROM CounselorDetails c";
         const string Student = "SELECT s.StudentDetailsPrimaryId, s.FirstName, s.LastName, s.EmailID, s.MobileNumber, s.IsActive, s.CreateDate FROM StudentDetails s";
-        const string Sessions = "SELECT s.CounsellingSchedulePrimaryId, s.StudentDetailsPrimaryId, s.CounselorDetailsPrimaryId, s.CounsellingStartTime, s.CounsellingEndTime, s.Status, d.CounsellingName, st.FirstName AS StudentFirstName, st.LastName AS StudentLastName, c.FirstName AS CounselorFirstName, c.LastName AS CounselorLastName FROM CounsellingSchedule s LEFT JOIN CounsellingDetails d ON d.CounsellingDetailsPrimaryId = s.CounsellingTypeID LEFT JOIN StudentDetails st ON st.StudentDetailsPrimaryId = s.StudentDetailsPrimaryId LEFT JOIN CounselorDetails c ON c.CounselorDetailsPrimaryId = s.CounselorDetailsPrimaryId";
+        const string Sessions = "SELECT s.CounsellingSchedulePrimaryId, s.StudentDetailsPrimaryId, s.CounselorDetailsPrimaryId, s.CounsellingStartTime, s.CounsellingEndTime, s.Status, d.CounsellingName, st.FirstName AS StudentFirstName, st.LastName AS StudentLastName, c.Name AS CounselorName FROM CounsellingSchedule s LEFT JOIN CounsellingDetails d ON d.CounsellingDetailsPrimaryId = s.CounsellingTypeID LEFT JOIN StudentDetails st ON st.StudentDetailsPrimaryId = s.StudentDetailsPrimaryId LEFT JOIN CounselorDetails c ON c.CounselorDetailsPrimaryId = s.CounselorDetailsPrimaryId";
         const string StudentPackages = "SELECT sp.StudentPackageDetailsPrimaryId, sp.PackageId, sp.CreateDate, p.PackageName, p.ProductId, p.Price FROM StudentPackageDetails sp JOIN Packages p ON p.PackageId = sp.PackageId";
         const string SpeakerColumns = "Name, Designation, About, Photo, FacebookUrl, TwitterUrl, GooglePlusUrl, LinkedinUrl";
         const string EventColumns = "EventName, EventType, Description, StartDate, StartTime, EndDate, EndTime, Venue, GoogleLink, Banner, Image, Status, Amount";
@@ -768,7 +768,7 @@ namespace MivaTia.Del
 
         public DataSet CounsellorDetails(string Counsellorid)
         {
-            return SqlHelper.GetDataSet("SELECT c.CounselorDetailsPrimaryId, c.FirstName, c.LastName, c.EmailID, c.MobileNumber, c.IsActive, r.RoleName FROM CounselorDetails c LEFT JOIN Roles r ON r.RolesPrimaryId = c.RolesPrimaryId WHERE c.CounselorDetailsPrimaryId = @p0", Counsellorid);
+            return SqlHelper.GetDataSet("SELECT c.CounselorDetailsPrimaryId, c.Name, c.EmailID, c.MobileNumber, c.IsActive, r.RoleName FROM CounselorDetails c LEFT JOIN Roles r ON r.RolesPrimaryId = c.RolesPrimaryId WHERE c.CounselorDetailsPrimaryId = @p0", Counsellorid);
         }
 
         public DataSet CounsellorDetailsforpackage(string Counsellingname)
@@ -953,7 +953,7 @@ namespace MivaTia.Del
 
         public DataSet GetStudentDetailsForAdminCheckP(string strStudentDetailsPrimaryId)
         {
-            return SqlHelper.GetDataSet("SELECT s.StudentDetailsPrimaryId, s.FirstName, s.LastName, s.EmailID, s.MobileNumber, s.IsActive, s.CreateDate, c.FirstName AS CounselorFirstName, c.LastName AS CounselorLastName FROM StudentDetails s LEFT JOIN CounselorDetails c ON c.CounselorDetailsPrimaryId = s.CounselorDetailsPrimaryId WHERE s.StudentDetailsPrimaryId = @p0", strStudentDetailsPrimaryId);
+            return SqlHelper.GetDataSet("SELECT s.StudentDetailsPrimaryId, s.FirstName, s.LastName, s.EmailID, s.MobileNumber, s.IsActive, s.CreateDate, c.Name AS CounselorName FROM StudentDetails s LEFT JOIN CounselorDetails c ON c.CounselorDetailsPrimaryId = s.CounselorDetailsPrimaryId WHERE s.StudentDetailsPrimaryId = @p0", strStudentDetailsPrimaryId);
         }
 
         public DataSet GetStudentDetailsToCounsellingCouponCode()

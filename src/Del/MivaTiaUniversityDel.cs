@@ -223,6 +223,8 @@ namespace MivaTia.Del
 
         public DataSet UniversitiesCompare(string studentId, string type)
         {
+            if (string.Equals(type, "Country", StringComparison.OrdinalIgnoreCase))
+                return SqlHelper.GetDataSet("SELECT s.ShortListFiledsPrimaryId, c.* FROM ShortListFileds s JOIN CountryDetails c ON c.CountryDetailsPrimaryId = s.FiledsPrimaryId WHERE s.StudentDetailsPrimaryId = @p0 AND s.Type = 'Country' AND s.FiledsType = 'Compare'", studentId);
             return SqlHelper.GetDataSet("SELECT s.ShortListFiledsPrimaryId, " + ListColumns + " FROM ShortListFileds s JOIN UniversityDetails u ON u.UniversityDetailsPrimaryId = s.FiledsPrimaryId LEFT JOIN CountryDetails c ON c.CountryDetailsPrimaryId = u.CountryDetailsPrimaryId WHERE s.StudentDetailsPrimaryId = @p0 AND s.Type = @p1 AND s.FiledsType = 'Compare'", studentId, type);
         }
 
@@ -253,7 +255,7 @@ namespace MivaTia.Del
 
         public int DelUniversityProfileViewersCount(string id)
         {
-            return Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COALESCE(NoOfViews, 0)" + ById, id));
+            return Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COALESCE(SUM(NoOfViews), 0) FROM UniversityView WHERE UniversityDetailsPrimaryId = @p0", id));
         }
 
         public DataSet StudentRefferalDetail(string id)

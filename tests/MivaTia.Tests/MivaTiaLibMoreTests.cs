@@ -191,8 +191,10 @@ namespace MivaTia.Tests
         public void SubjectAndCoursePages()
         {
             string cid = Country(N("C")), uid = University(cid), sub = Id("INSERT INTO SubjectDetails (SubjectName) VALUES ('Law')");
-            string course = Id("INSERT INTO UniversityOfferCourses (UniversityDetailsPrimaryId, CourseName, SubjectDetailsPrimaryId) VALUES (@p0, 'BA', @p1)", uid, sub);
-            Assert.Equal(course, One(lib.GetCourseListDetail(sub), "UniversityOfferCoursesPrimaryId").ToString());
+            Id("INSERT INTO UniversityOfferCourses (UniversityDetailsPrimaryId, CourseName) VALUES (@p0, 'BA')", uid);
+            new MivatiaAllUniversityPanelLib().InsertNewCourses("LLB", "1", uid, sub, "", "", "", "", "", "", "", "", "", "", "", "", "UG", "LLB");
+            Assert.Equal("LLB", One(lib.GetCourseListDetail(sub), "CourseName"));
+            Assert.Equal(1, Convert.ToInt32(Find(lib.Subjectlib(), "SubjectDetailsPrimaryId", sub)["CourseCount"]));
             Assert.Single(Rows(lib.GetCourseListDetail("CountryDetailsPrimaryId", cid, 1, 10)));
             Assert.Throws<ArgumentException>(() => lib.GetCourseListDetail("1 = 1 OR CourseName", "1", 1, 10));
         }

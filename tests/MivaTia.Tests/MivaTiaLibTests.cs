@@ -12,7 +12,11 @@ namespace MivaTia.Tests
         readonly MivaTiaLib lib = new MivaTiaLib();
 
         static string Student(string n) { return Id("INSERT INTO StudentDetails (FirstName, LastName, UserName, EmailID, Password) VALUES (@p0, 'S', @p0, CONCAT(@p0, '@x.com'), 'pw')", n); }
-        static string Counselor(string n) { return Id("INSERT INTO CounselorDetails (FirstName, LastName, LoginName, Password) VALUES (@p0, 'C', @p0, 'right')", n); }
+        static string Counselor(string n)
+        {
+            new MivaTiaCounselorLib().InsertCompleteCounselorDetail(n, n, "555", "Visa", "right", "2", "c.png", "d", "");
+            return Convert.ToString(Unique.Scalar("SELECT CounselorDetailsPrimaryId FROM CounselorDetails WHERE EmailID = @p0", n));
+        }
         static string Blog(MivaTiaLib lib, string id, string name, string tag)
         {
             var tags = new DataTable();
@@ -40,6 +44,7 @@ namespace MivaTia.Tests
             Counselor(n);
             Assert.Single(Rows(lib.GetAccountLoginDetails(n, "right")));
             Assert.Empty(Rows(lib.GetAccountLoginDetails(n, "wrong")));
+            Assert.Equal(n, Rows(lib.ForgotPassword(n, "Counselor"))[0]["FirstName"]);
         }
 
         [Fact]
@@ -55,10 +60,11 @@ namespace MivaTia.Tests
         public void ML3_ChatWithCounselorAndLiveChatHistory()
         {
             var s = Student(Unique.Name("st"));
-            var c = Counselor(Unique.Name("co"));
+            var n = Unique.Name("co");
+            var c = Counselor(n);
             lib.InsertIntoTableChatDetailsSendToCounselor(s, "hello", "Student", c);
             Assert.Equal("hello", Rows(lib.GetChatDetailsWhereCounselorDetailsPrimaryIdAndStudentDetailsPrimaryId(c, s))[0]["Message"]);
-            Assert.Single(Rows(lib.GetSendToSearch(s, "Student", "True")));
+            Assert.Equal(n, Assert.Single(Rows(lib.GetSendToSearch(s, "Student", "True")))["Name"]);
             using (var r = lib.SaveChatHistoryrecord(s, c, "hi there")) { Assert.True(r.Read()); Assert.Equal("hi there", r["Message"]); }
             Assert.Single(Rows(lib.GetChatHistory(c, s)));
         }
@@ -180,9 +186,10 @@ namespace MivaTia.Tests
         [Fact]
         public void ML11_CourseIsInsertedThenUpdated()
         {
-            var n = Unique.Name("Course");
-            Assert.Equal(1, lib.INsertOrUpdateCourse("", "1", n, "5", "1", "1", "1", "1", "9000", "2 years", "1", "1", "1", "6", "7", "1", "", "", "1", "", "", "1", "", "", "1", "", "", "m", "e", "ed", "Sep", "1", "1", "1", "1", "1", "1", "1", "1", "50000", "d", "1", "admin", "admin"));
+            string n = Unique.Name("Course"), u = Unique.Name("Uni"), uid = Id("INSERT INTO UniversityDetails (UniversityName) VALUES (@p0)", u);
+            Assert.Equal(1, lib.INsertOrUpdateCourse("", "1", n, uid, "1", "1", "1", "1", "9000", "2 years", "1", "1", "1", "6", "7", "1", "", "", "1", "", "", "1", "", "", "1", "", "", "m", "e", "ed", "Sep", "1", "1", "1", "1", "1", "1", "1", "1", "50000", "d", "1", "admin", "admin"));
             var id = Rows(lib.CheckCoursesIfExist(n))[0]["UniversityOfferCoursesPrimaryId"].ToString();
+            Assert.All(new[] { Rows(lib.GetCourseDetails()).Single(r => n.Equals(r["CourseName"])), Rows(lib.GetCoursesType("Undergraduate", n)).Single() }, r => Assert.Equal(new object[] { u, false }, new object[] { r["UniversityName"], r.Table.Columns.Contains("UniversityName1") }));
             Assert.Equal(1, lib.InsertUpdatehyyhCourses(id, 1, n, "5", 1, 1, 1, 1, "9500", "2 years", 1, 1, 1, "6", "7", 1, "", "", 1, "", "", 1, "", "", 1, "", "", "m", "e", "ed", "Jan", 1, 1, 1, 1, 1, 1, 1, 1, "50000", "d", true, "admin", "admin", "Why?", "", true, false, "", "", "", "", "USD", "C1"));
             Assert.Equal(9500m, Convert.ToDecimal(Unique.Scalar("SELECT CourseFee FROM UniversityOfferCourses WHERE UniversityOfferCoursesPrimaryId = @p0", id)));
             using (var r = lib.BindCourseList(n)) { Assert.True(r.Read()); Assert.Equal(n, r["CourseName"]); }
@@ -239,7 +246,7 @@ namespace MivaTia.Tests
             Assert.Equal("UPI", Rows(lib.BindstudnetPaymentMode(s))[0]["PaymentMode"]);
         }
 
-        static string Coupon(string code) { return Id("INSERT INTO CounsellingCouponDetails (CouponCode, CounsellingName, NoOfCoupon, DiscountRate, IsActive, AllStudent) VALUES (@p0, 'Visa', 5, 10, 1, 1)", code); }
+        static string Coupon(string code, int left = 5, string end = "2099-12-31") { return Id("INSERT INTO CounsellingCouponDetails (CouponCode, CounsellingName, NoOfCoupon, DiscountRate, IsActive, AllStudent, StartDate, EndDate) VALUES (@p0, 'Visa', @p1, 10, 1, 1, '2020-01-01', @p2)", code, left, end); }
 
         [Fact]
         public void ML17_CouponIsAssignedAndRemoved()
@@ -260,6 +267,10 @@ namespace MivaTia.Tests
             Assert.Single(Rows(lib.validcouponforonetime(code, s, "Visa")));
             Assert.Equal(1, lib.UpdateCouponDetailForUser(s, c, "1", "10"));
             Assert.Empty(Rows(lib.validcouponforonetime(code, s, "Visa")));
+            string expired = Unique.Name("CP"), usedUp = Unique.Name("CP");
+            Coupon(expired, 5, "2020-12-31");
+            Coupon(usedUp, 0);
+            Assert.Empty(Rows(lib.validcouponforonetime(expired, s, "Visa")).Concat(Rows(lib.validcouponforonetime(usedUp, s, "Visa"))));
         }
 
         [Fact]

@@ -11,7 +11,11 @@ namespace MivaTia.Tests
         readonly MivaTiaStudentLib lib = new MivaTiaStudentLib();
 
         static string Student() => Id("INSERT INTO StudentDetails (FirstName) VALUES (@p0)", Unique.Name("s"));
-        static string Counsellor(string name) => Id("INSERT INTO CounselorDetails (FirstName, EmailID, RolesPrimaryId) VALUES (@p0, @p0, 2)", name);
+        static string Counsellor(string name)
+        {
+            new MivaTiaCounselorLib().InsertCompleteCounselorDetail(name, name + "@x.io", "555", "Visa", "pw", "2", "c.png", "d", "");
+            return Convert.ToString(Unique.Scalar("SELECT CounselorDetailsPrimaryId FROM CounselorDetails WHERE EmailID = @p0", name + "@x.io"));
+        }
         static string Session(string s, string c, string type) => Id("INSERT INTO CounsellingSchedule (StudentDetailsPrimaryId, CounselorDetailsPrimaryId, CounsellingTypeID, CountryApplyed) VALUES (@p0, @p1, @p2, 'Canada')", s, c, type);
         static int Rows(DataSet ds, string filter = null) => ds.Tables[0].Select(filter).Length;
         static object First(DataSet ds, string column) => ds.Tables[0].Rows[0][column];
@@ -23,26 +27,26 @@ namespace MivaTia.Tests
             string name = Unique.Name("c"), s = Student(), c = Counsellor(name);
             Session(s, c, Id("INSERT INTO CounsellingDetails (CounsellingName) VALUES ('Visa')"));
             lib.Counselordataupdateforstudent(s, c);
-            Assert.All(new[] { lib.GetCounsellorDetails(s), lib.GetCounsellorDetailswithiD(c) }, json => Assert.Contains(name, json));
+            Assert.All(new[] { lib.GetCounsellorDetails(s), lib.GetCounsellorDetailswithiD(c) }, json => Assert.Contains("\"Name\":\"" + name + "\"", json));
             Assert.Contains("Canada", lib.VisaCounsellingFor(s));
-            Assert.Equal(new[] { 1, 1 }, new[] { Rows(lib.GetStudentDetailsToAssignCounselorWhereCounselorDetailsPrimaryId(c)), Rows(lib.GetALLcOUNSELEREMAIL(), "EmailID = '" + name + "'") });
+            Assert.Equal(new[] { 1, 1 }, new[] { Rows(lib.GetStudentDetailsToAssignCounselorWhereCounselorDetailsPrimaryId(c)), Rows(lib.GetALLcOUNSELEREMAIL(), "EmailID = '" + name + "@x.io'") });
         }
 
         [Fact]
         public void CounsellingFollowUp()
         {
-            string s = Student(), c = Counsellor("c"), id = Session(s, c, "0");
+            string s = Student(), name = Unique.Name("c"), c = Counsellor(name), id = Session(s, c, "0");
             lib.CounsellingFeedback(s, id, "Done", 5, 4, 3, 2, "good");
             lib.CounsellingNotes(s, id, "note", "n.pdf");
             lib.ConsellingStatusinsert(id, "Completed");
-            Assert.Equal(new object[] { 4, "note", "Completed" }, new[] { First(lib.CounsellingFeedbackview(id), "Ability"), First(lib.CounsellingNote(id), "Notes"), First(lib.GetCounsellingDetailHistory(s), "Status") });
+            Assert.Equal(new object[] { 4, "note", "Completed", name }, new[] { First(lib.CounsellingFeedbackview(id), "Ability"), First(lib.CounsellingNote(id), "Notes"), First(lib.GetCounsellingDetailHistory(s), "Status"), First(lib.GetCounsellingDetailHistory(s), "CounselorName") });
             Assert.Equal(1, Rows(lib.CounsellingStatus(), "StatusName = 'Completed'"));
         }
 
         [Fact]
         public void MovingASessionChangesTheCounsellorLookup()
         {
-            string first = Counsellor("c"), second = Counsellor("c"), id = Session(Student(), first, "0");
+            string first = Counsellor(Unique.Name("c")), second = Counsellor(Unique.Name("c")), id = Session(Student(), first, "0");
             lib.Consellordataupdate(id, second);
             Assert.Equal(new[] { 0, 1 }, new[] { Rows(lib.Counsellingdetailfoadminthroughid(first)), Rows(lib.Counsellingdetailfoadminthroughid(second)) });
         }
@@ -76,9 +80,9 @@ namespace MivaTia.Tests
         [Fact]
         public void AdminViewsOfStudents()
         {
-            string s = Student(), c = Counsellor("c");
+            string s = Student(), name = Unique.Name("c"), c = Counsellor(name);
             lib.Counselordataupdateforstudent(s, c);
-            Assert.Equal("c", First(lib.GetStudentDetailsForAdminCheckP(s), "CounselorFirstName"));
+            Assert.Equal(name, First(lib.GetStudentDetailsForAdminCheckP(s), "CounselorName"));
             Assert.Equal(new[] { 1, 1, 1 }, new[] { Rows(lib.ViewAllStudentsPs(c)), Rows(lib.SelectStudentDetail(s)), Rows(lib.getStudentForCouponsnewstudent(), "StudentDetailsPrimaryId = " + s) });
         }
 
@@ -86,9 +90,12 @@ namespace MivaTia.Tests
         public void PackagesOfAStudent()
         {
             string s = Student(), uni = Id("INSERT INTO UniversityDetails (UniversityName) VALUES ('U')");
-            Unique.Scalar("INSERT INTO Packages (PackageName, ProductId) VALUES ('Shortlisting', 7); INSERT INTO PackageUniversities (PackageId, UniversityDetailsPrimaryId) VALUES (SCOPE_IDENTITY(), @p1); INSERT INTO StudentPackageDetails (StudentDetailsPrimaryId, PackageId) SELECT @p0, PackageId FROM PackageUniversities WHERE UniversityDetailsPrimaryId = @p1", s, uni);
-            Assert.Equal("Shortlisting", First(lib.CheckStudentPackage(s), "PackageName"));
-            Assert.Equal(new[] { 1, 0, 1, 1 }, new[] { Rows(lib.CheckStudentPackagethroughproductid(s, "7")), Rows(lib.CheckStudentPackagethroughproductid(s, "1")), Rows(lib.CheckStudentPackageDetails(s, uni)), Rows(lib.CheckShortlistingPaymentDetail(s)) });
+            Unique.Scalar("INSERT INTO Packages (PackageName, ProductId) VALUES ('Campus', 7); INSERT INTO PackageUniversities (PackageId, UniversityDetailsPrimaryId) VALUES (SCOPE_IDENTITY(), @p1); INSERT INTO StudentPackageDetails (StudentDetailsPrimaryId, PackageId) SELECT @p0, PackageId FROM PackageUniversities WHERE UniversityDetailsPrimaryId = @p1", s, uni);
+            Assert.Equal("Campus", First(lib.CheckStudentPackage(s), "PackageName"));
+            Assert.Equal(new[] { 1, 0, 1, 0 }, new[] { Rows(lib.CheckStudentPackagethroughproductid(s, "7")), Rows(lib.CheckStudentPackagethroughproductid(s, "1")), Rows(lib.CheckStudentPackageDetails(s, uni)), Rows(lib.CheckShortlistingPaymentDetail(s)) });
+            var packages = new MivaTia_PackagesLib();
+            packages.InsertIntoPackageDetailsOfStudent(s, First(packages.GetPackagesid("Shortlisting"), "PackageId").ToString());
+            Assert.Equal(1, Rows(lib.CheckShortlistingPaymentDetail(s)));
         }
 
         int Event(string name, string tags)

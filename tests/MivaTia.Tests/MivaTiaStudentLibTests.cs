@@ -217,10 +217,10 @@ namespace MivaTia.Tests
         public void BookingCounsellingSessions()
         {
             string id = Student(), type = Unique.Name("r"), role = Id("INSERT INTO Roles (RoleName) VALUES (@p0)", type);
-            string c = Id("INSERT INTO CounselorDetails (FirstName, RolesPrimaryId) VALUES ('Cy', @p0)", role);
+            string c = Id("INSERT INTO CounselorDetails (Name, RolesPrimaryId) VALUES ('Cy', @p0)", role);
             Assert.Equal(1, lib.insertCounsellingScheduleLib("Booked", id, c, "1", new DateTime(2026, 5, 1, 10, 0, 0), new DateTime(2026, 5, 1, 11, 0, 0), "d", "web", "", "pay", "", "", "", ""));
             Assert.Empty(Rows(lib.LibGetFreeCounsular(type, "2026-05-01T10:00:00")));
-            Assert.Single(Rows(lib.LibGetFreeCounsular(type, "2026-05-01 11:00:00")));
+            Assert.Equal("Cy", One(lib.LibGetFreeCounsular(type, "2026-05-01 11:00:00"))["Name"]);
             using (var r = lib.LibGetCounsullingTime(id))
                 Assert.True(r.Read() && "Booked".Equals(r["Status"]));
         }

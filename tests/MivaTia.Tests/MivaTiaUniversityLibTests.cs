@@ -80,6 +80,9 @@ namespace MivaTia.Tests
             var row = Rows(lib.GetUniversityDetailswithCompareAndShortlistthroughCountry(s, country)).Single(r => r["UniversityDetailsPrimaryId"].Equals(id));
             Assert.Equal(new object[] { 0, 1 }, new[] { row["ShortListed"], row["Compared"] });
             Assert.Equal(id, One(lib.UniversitiesCompare(s, "University"), "UniversityDetailsPrimaryId"));
+            string compared = Country();
+            New("INSERT INTO ShortListFileds (StudentDetailsPrimaryId, FiledsPrimaryId, Type, FiledsType) VALUES (@p0, @p1, 'Country', 'Compare')", s, compared);
+            Assert.Equal(int.Parse(compared), One(lib.UniversitiesCompare(s, "Country"), "CountryDetailsPrimaryId"));
         }
 
         [Fact]
@@ -90,6 +93,8 @@ namespace MivaTia.Tests
             New("INSERT INTO StudentApplyNow (StudentDetailsPrimaryId, UniversityDetailsPrimaryId) VALUES (@p0, @p1)", s, id);
             Assert.Equal(name, One(lib.GetAppliedStudentDetails(id.ToString()), "FirstName"));
             Assert.Equal(1, One(lib.CountStudentApplyCountryCourse(country, "Country"), "TotalApplied"));
+            new MivaTiaLib().updateUniversityView(id.ToString(), 7);
+            Assert.Equal(7, lib.LibUniversityProfileViewersCount(id.ToString()));
         }
 
         [Fact]

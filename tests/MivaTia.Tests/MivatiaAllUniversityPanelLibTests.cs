@@ -57,12 +57,13 @@ namespace MivaTia.Tests
         [Fact]
         public void ListsAndLogins()
         {
-            string n = Unique.Name("U"), uid = Uni(n), admin = Admin(uid), t = Unique.Name("t");
+            string n = Unique.Name("U"), uid = Uni(n), t = Unique.Name("t"), admin = Id("UniversityAdminDetails", "UniversityDetailsPrimaryId, FirstName, LastName", uid, t, "Lee");
             lib.AddQuickFact(uid, "", t + "s", "", t + "i", t + "c", "", "", "", "", "");
             Assert.Equal("1", Rows(lib.CalendarListPage()).Single(r => r[0].Equals(t + "c"))[1].ToString());
             Assert.Contains(Rows(lib.InstitutionListPage()), r => r[0].Equals(t + "i"));
             Assert.Contains(Rows(lib.SchoolListPage()), r => r[0].Equals(t + "s"));
-            Assert.Equal(n, Rows(lib.UniversityLoginList()).Single(r => r[0].ToString() == admin)["UniversityName"]);
+            var login = Rows(lib.UniversityLoginList()).Single(r => r[0].ToString() == admin);
+            Assert.Equal(new object[] { n, t }, new[] { login["UniversityName"], login["FirstName"] });
             Assert.Contains(Rows(lib.UniversityNameList()), r => r[1].Equals(n));
         }
 
