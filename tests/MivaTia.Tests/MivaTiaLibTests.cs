@@ -12,11 +12,6 @@ namespace MivaTia.Tests
         readonly MivaTiaLib lib = new MivaTiaLib();
 
         static string Student(string n) { return Id("INSERT INTO StudentDetails (FirstName, LastName, UserName, EmailID, Password) VALUES (@p0, 'S', @p0, CONCAT(@p0, '@x.com'), 'pw')", n); }
-        static string Counselor(string n)
-        {
-            new MivaTiaCounselorLib().InsertCompleteCounselorDetail(n, n, "555", "Visa", "right", "2", "c.png", "d", "");
-            return Convert.ToString(Unique.Scalar("SELECT CounselorDetailsPrimaryId FROM CounselorDetails WHERE EmailID = @p0", n));
-        }
         static string Blog(MivaTiaLib lib, string id, string name, string tag)
         {
             var tags = new DataTable();
@@ -42,9 +37,9 @@ namespace MivaTia.Tests
         {
             var n = Unique.Name("co");
             Counselor(n);
-            Assert.Single(Rows(lib.GetAccountLoginDetails(n, "right")));
-            Assert.Empty(Rows(lib.GetAccountLoginDetails(n, "wrong")));
-            Assert.Equal(n, Rows(lib.ForgotPassword(n, "Counselor"))[0]["FirstName"]);
+            Assert.Single(Rows(lib.GetAccountLoginDetails(n + "@x.io", "pw")));
+            Assert.Empty(Rows(lib.GetAccountLoginDetails(n + "@x.io", "wrong")));
+            Assert.Equal(n, Rows(lib.ForgotPassword(n + "@x.io", "Counselor"))[0]["FirstName"]);
         }
 
         [Fact]

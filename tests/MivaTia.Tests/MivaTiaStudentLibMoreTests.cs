@@ -11,11 +11,6 @@ namespace MivaTia.Tests
         readonly MivaTiaStudentLib lib = new MivaTiaStudentLib();
 
         static string Student() => Id("INSERT INTO StudentDetails (FirstName) VALUES (@p0)", Unique.Name("s"));
-        static string Counsellor(string name)
-        {
-            new MivaTiaCounselorLib().InsertCompleteCounselorDetail(name, name + "@x.io", "555", "Visa", "pw", "2", "c.png", "d", "");
-            return Convert.ToString(Unique.Scalar("SELECT CounselorDetailsPrimaryId FROM CounselorDetails WHERE EmailID = @p0", name + "@x.io"));
-        }
         static string Session(string s, string c, string type) => Id("INSERT INTO CounsellingSchedule (StudentDetailsPrimaryId, CounselorDetailsPrimaryId, CounsellingTypeID, CountryApplyed) VALUES (@p0, @p1, @p2, 'Canada')", s, c, type);
         static int Rows(DataSet ds, string filter = null) => ds.Tables[0].Select(filter).Length;
         static object First(DataSet ds, string column) => ds.Tables[0].Rows[0][column];
@@ -24,7 +19,7 @@ namespace MivaTia.Tests
         [Fact]
         public void CounsellorsOfAStudent()
         {
-            string name = Unique.Name("c"), s = Student(), c = Counsellor(name);
+            string name = Unique.Name("c"), s = Student(), c = Counselor(name);
             Session(s, c, Id("INSERT INTO CounsellingDetails (CounsellingName) VALUES ('Visa')"));
             lib.Counselordataupdateforstudent(s, c);
             Assert.All(new[] { lib.GetCounsellorDetails(s), lib.GetCounsellorDetailswithiD(c) }, json => Assert.Contains("\"Name\":\"" + name + "\"", json));
@@ -35,7 +30,7 @@ namespace MivaTia.Tests
         [Fact]
         public void CounsellingFollowUp()
         {
-            string s = Student(), name = Unique.Name("c"), c = Counsellor(name), id = Session(s, c, "0");
+            string s = Student(), name = Unique.Name("c"), c = Counselor(name), id = Session(s, c, "0");
             lib.CounsellingFeedback(s, id, "Done", 5, 4, 3, 2, "good");
             lib.CounsellingNotes(s, id, "note", "n.pdf");
             lib.ConsellingStatusinsert(id, "Completed");
@@ -46,7 +41,7 @@ namespace MivaTia.Tests
         [Fact]
         public void MovingASessionChangesTheCounsellorLookup()
         {
-            string first = Counsellor(Unique.Name("c")), second = Counsellor(Unique.Name("c")), id = Session(Student(), first, "0");
+            string first = Counselor(Unique.Name("c")), second = Counselor(Unique.Name("c")), id = Session(Student(), first, "0");
             lib.Consellordataupdate(id, second);
             Assert.Equal(new[] { 0, 1 }, new[] { Rows(lib.Counsellingdetailfoadminthroughid(first)), Rows(lib.Counsellingdetailfoadminthroughid(second)) });
         }
@@ -80,7 +75,7 @@ namespace MivaTia.Tests
         [Fact]
         public void AdminViewsOfStudents()
         {
-            string s = Student(), name = Unique.Name("c"), c = Counsellor(name);
+            string s = Student(), name = Unique.Name("c"), c = Counselor(name);
             lib.Counselordataupdateforstudent(s, c);
             Assert.Equal(name, First(lib.GetStudentDetailsForAdminCheckP(s), "CounselorName"));
             Assert.Equal(new[] { 1, 1, 1 }, new[] { Rows(lib.ViewAllStudentsPs(c)), Rows(lib.SelectStudentDetail(s)), Rows(lib.getStudentForCouponsnewstudent(), "StudentDetailsPrimaryId = " + s) });

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using MivaTia.Lib;
 using MivaTia.Del;
 
 namespace MivaTia.Tests
@@ -27,6 +28,13 @@ namespace MivaTia.Tests
         public static int New(string sql, params object[] values)
         {
             return Convert.ToInt32(Id(sql, values));
+        }
+
+        /// <summary>Adds a counselor through the Lib, e-mail name@x.io and password "pw", and returns its id.</summary>
+        public static string Counselor(string name)
+        {
+            new MivaTiaCounselorLib().InsertCompleteCounselorDetail(name, name + "@x.io", "555", "Visa", "pw", "2", "c.png", "d", "");
+            return Convert.ToString(Scalar("SELECT CounselorDetailsPrimaryId FROM CounselorDetails WHERE EmailID = @p0", name + "@x.io"));
         }
 
         public static DataRow[] Rows(DataSet ds, int table = 0)
