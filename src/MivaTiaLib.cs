@@ -1213,7 +1213,7 @@ namespace MivaTia.Lib
         }
         public DataSet UpdateRefStudents()
         {
-            return mivatiadel.UpdateEnquiryCount();
+            return mivatiadel.UpdateReferStuCount();
         }
 
         public string CountSignUpStuList()
@@ -1486,7 +1486,7 @@ namespace MivaTia.Lib
 
         public DataSet Serviceinsurance(string StudentName, string Email, string Phone, string CountryName, string URL)
          {
-             return mivatiadel.ServiceForOnlineTest(StudentName, Email, Phone, CountryName, URL);
+             return mivatiadel.Serviceinsurance(StudentName, Email, Phone, CountryName, URL);
          }
 
          public DataSet ServiceAccomodation(string StudentName, string Email, string Phone, string CountryName, string CityName, string URL)

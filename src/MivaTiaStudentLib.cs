@@ -811,6 +811,7 @@ namespace MivaTia.Lib
                }
                catch (Exception)
                {
+                   throw;
                }
                // JavaScriptSerializer applies its default MaxJsonLength and writes DateTime values
                // in its own "\/Date(ticks)\/" form. Pages reading this JSON must parse dates in

@@ -1083,6 +1083,11 @@ namespace MivaTia.Del
             return Add("AbroadServices", "AbroadServicesPrimaryId", "Name, EmailID, Phone, Course, URL", Name, Email, Phone, Course, URL);
         }
 
+        public DataSet Serviceinsurance(string StudentName, string Email, string Phone, string CountryName, string URL)
+        {
+            return Add("AbroadServices", "AbroadServicesPrimaryId", "Name, EmailID, Phone, CountryName, URL", StudentName, Email, Phone, CountryName, URL);
+        }
+
         public DataSet ServiceAccomodation(string StudentName, string Email, string Phone, string CountryName, string CityName, string URL)
         {
             return Add("AbroadServices", "AbroadServicesPrimaryId", "Name, EmailID, Phone, CountryName, CityName, URL", StudentName, Email, Phone, CountryName, CityName, URL);
@@ -1140,7 +1145,12 @@ namespace MivaTia.Del
 
         public DataSet UpdateEnquiryCount()
         {
-            return SqlHelper.GetDataSet("UPDATE Enquiry SET IsSeen = 1; UPDATE ReferFrndEnquiryPopUp SET IsSeen = 1");
+            return Seen("Enquiry");
+        }
+
+        public DataSet UpdateReferStuCount()
+        {
+            return Seen("ReferFrndEnquiryPopUp");
         }
 
         public string CountSignUpList()

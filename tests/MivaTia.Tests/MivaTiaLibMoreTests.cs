@@ -77,7 +77,11 @@ namespace MivaTia.Tests
             string name = N("A"), cid = Country(N("C"));
             lib.ServiceForOnlineTest(name, "a@x", "9", "GRE", "/online-test");
             lib.ServiceAccomodation(name, "a@x", "9", "UK", "London", "/accomodation");
-            Assert.Equal(2, Rows(lib.BindAbroadservices()).Count(r => name.Equals(r["Name"])));
+            lib.Serviceinsurance(name, "a@x", "9", "Canada", "/insurance");
+            var services = Rows(lib.BindAbroadservices()).Where(r => name.Equals(r["Name"])).ToArray();
+            Assert.Equal(3, services.Length);
+            var insurance = services.Single(r => "/insurance".Equals(r["URL"]));
+            Assert.Equal(new object[] { DBNull.Value, "Canada" }, new[] { insurance["Course"], insurance["CountryName"] });
             Assert.Equal(8500m, One(lib.visapriceinformationnew(cid), "VisaPrice"));
         }
 
@@ -98,6 +102,7 @@ namespace MivaTia.Tests
             lib.InsertIntoTableReferFrndEnquiryPopUp(N("R"), "r@x", "1", "me@x");
             Assert.Equal((before + 1).ToString(), lib.CountEnquiryList());
             lib.UpdateEnquiry();
+            lib.UpdateRefStudents();
             Assert.Equal(new[] { "0", "0" }, new[] { lib.CountEnquiryList(), lib.CountRefStuList() });
         }
 
