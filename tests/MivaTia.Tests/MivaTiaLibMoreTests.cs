@@ -77,10 +77,8 @@ namespace MivaTia.Tests
             string name = N("A"), cid = Country(N("C"));
             lib.ServiceForOnlineTest(name, "a@x", "9", "GRE", "/online-test");
             lib.ServiceAccomodation(name, "a@x", "9", "UK", "London", "/accomodation");
-            lib.Serviceinsurance(name, "a@x", "9", "Canada", "/insurance");
-            var services = Rows(lib.BindAbroadservices()).Where(r => name.Equals(r["Name"])).ToArray();
-            Assert.Equal(3, services.Length);
-            var insurance = services.Single(r => "/insurance".Equals(r["URL"]));
+            var insurance = Rows(lib.Serviceinsurance(name, "a@x", "9", "Canada", "/insurance")).Single();
+            Assert.Equal(3, Rows(lib.BindAbroadservices()).Count(r => name.Equals(r["Name"])));
             Assert.Equal(new object[] { DBNull.Value, "Canada" }, new[] { insurance["Course"], insurance["CountryName"] });
             Assert.Equal(8500m, One(lib.visapriceinformationnew(cid), "VisaPrice"));
         }
