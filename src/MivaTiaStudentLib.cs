@@ -11,8 +11,7 @@ namespace MivaTia.Lib
 {
     /// <summary>
     /// Business-layer facade over MivaTiaStudentDel. Each member passes its arguments through
-    /// unchanged and casts the result to the declared return type. A data-layer result of another
-    /// runtime type throws InvalidCastException here, not in the caller.
+    /// unchanged and returns the data layer's result as it is.
     /// </summary>
     public class MivaTiaStudentLib
     {
@@ -21,22 +20,22 @@ namespace MivaTia.Lib
         /// One data-layer instance is created per MivaTiaStudentLib and shared by every call made
         /// through this object.
         /// </summary>
-        private MivaTia.Del.MivaTiaStudentDel mivatiastudentdel = new MivaTia.Del.MivaTiaStudentDel();
+        private MivaTiaStudentDel mivatiastudentdel = new MivaTiaStudentDel();
        
         public DataSet CheckStudentUniqueUserName(string strUserName)
         {
-            return (DataSet)mivatiastudentdel.CheckStudentUniqueUserName(strUserName);
+            return mivatiastudentdel.CheckStudentUniqueUserName(strUserName);
         }
 
         public DataSet CheckStudentUniqueEmailID(string strEmail)
         {
-            return (DataSet)mivatiastudentdel.CheckStudentUniqueEmailID(strEmail);
+            return mivatiastudentdel.CheckStudentUniqueEmailID(strEmail);
         }
 
 
         public DataSet CheckStudentUniqueUserNameAndEmailID(string strUserName, string strEmail)
         {
-            return (DataSet)mivatiastudentdel.CheckStudentUniqueUserNameAndEmailID(strUserName, strEmail);
+            return mivatiastudentdel.CheckStudentUniqueUserNameAndEmailID(strUserName, strEmail);
         }
 
 
@@ -52,7 +51,7 @@ namespace MivaTia.Lib
 
         public DataSet CheckStudentAdminIsActiveOrNot(string strStudentDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.CheckStudentAdminIsActiveOrNot(strStudentDetailsPrimaryId);
+            return mivatiastudentdel.CheckStudentAdminIsActiveOrNot(strStudentDetailsPrimaryId);
         }
 
 
@@ -63,13 +62,13 @@ namespace MivaTia.Lib
 
         public DataSet GetSearchDetails(string strID, string strName)
         {
-            return (DataSet)mivatiastudentdel.GetSearchDetails(strID, strName);
+            return mivatiastudentdel.GetSearchDetails(strID, strName);
         }
 
 
         public DataSet CheckShortListed(string strPrimaryId, string strType, string strFiledsType, string strStudentDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.CheckShortListed(strPrimaryId, strType, strFiledsType, strStudentDetailsPrimaryId);
+            return mivatiastudentdel.CheckShortListed(strPrimaryId, strType, strFiledsType, strStudentDetailsPrimaryId);
         }
 
 
@@ -81,7 +80,7 @@ namespace MivaTia.Lib
 
         public DataSet GetShotListedUniversityAndCountry(string strStudentDetailsPrimaryId, string strShortlist)
         {
-            return (DataSet)mivatiastudentdel.GetShotListedUniversityAndCountry(strStudentDetailsPrimaryId, strShortlist);
+            return mivatiastudentdel.GetShotListedUniversityAndCountry(strStudentDetailsPrimaryId, strShortlist);
         }
 
 
@@ -93,12 +92,12 @@ namespace MivaTia.Lib
 
         public DataSet GetCompareUniversityAndCountry(string strStudentDetailsPrimaryId, string strCompare)
         {
-            return (DataSet)mivatiastudentdel.GetCompareUniversityAndCountry(strStudentDetailsPrimaryId, strCompare);
+            return mivatiastudentdel.GetCompareUniversityAndCountry(strStudentDetailsPrimaryId, strCompare);
         }
 
         public DataSet CheckStudentAdminMobileNumberVerificationStatus(string strStudentDetailsPrimaryId, string strMobileNumber, string strLoginType)
         {
-            return (DataSet)mivatiastudentdel.CheckStudentAdminMobileNumberVerificationStatus(strStudentDetailsPrimaryId, strMobileNumber, strLoginType);
+            return mivatiastudentdel.CheckStudentAdminMobileNumberVerificationStatus(strStudentDetailsPrimaryId, strMobileNumber, strLoginType);
         }
 
 
@@ -134,27 +133,27 @@ namespace MivaTia.Lib
 
         public DataSet GetTableGetGuidanceEnquiryWhereLoginTypeStudentLiveChat()
         {
-            return (DataSet)mivatiastudentdel.GetTableGetGuidanceEnquiryWhereLoginTypeStudentLiveChat();
+            return mivatiastudentdel.GetTableGetGuidanceEnquiryWhereLoginTypeStudentLiveChat();
         }
 
         public DataSet GetStudentLiveChatMessageWhereCounselorDetailsPrimaryId(string strCounselorDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.GetStudentLiveChatMessageWhereCounselorDetailsPrimaryId(strCounselorDetailsPrimaryId);
+            return mivatiastudentdel.GetStudentLiveChatMessageWhereCounselorDetailsPrimaryId(strCounselorDetailsPrimaryId);
         }
 
         public DataSet GetGetGuidanceEnquiryWhereNameEmailIDMobileNumber(string strName , string strEmailID , string strMobileNumber)
         {
-            return (DataSet)mivatiastudentdel.GetGetGuidanceEnquiryWhereNameEmailIDMobileNumber(strName, strEmailID, strMobileNumber);
+            return mivatiastudentdel.GetGetGuidanceEnquiryWhereNameEmailIDMobileNumber(strName, strEmailID, strMobileNumber);
         }
 
         public DataSet GetStudentDetailsToAssignCounselorWhereCounselorDetailsPrimaryId(string strCounselorDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.GetStudentDetailsToAssignCounselorWhereCounselorDetailsPrimaryId(strCounselorDetailsPrimaryId);
+            return mivatiastudentdel.GetStudentDetailsToAssignCounselorWhereCounselorDetailsPrimaryId(strCounselorDetailsPrimaryId);
         }
 
         public DataSet GetStudentLiveChatMessageWhereStudentLiveChatMessagePrimaryId(string strStudentLiveChatMessagePrimaryId)
         {
-            return (DataSet)mivatiastudentdel.GetStudentLiveChatMessageWhereStudentLiveChatMessagePrimaryId(strStudentLiveChatMessagePrimaryId);
+            return mivatiastudentdel.GetStudentLiveChatMessageWhereStudentLiveChatMessagePrimaryId(strStudentLiveChatMessagePrimaryId);
         }
 
         public void UpdateTableStudentDetails(string strStudentDetailsPrimaryId, string strLoginName, string strFirstName, string strLastName, string strProfileImagePath)
@@ -168,11 +167,11 @@ namespace MivaTia.Lib
         }
 
         /// <summary>
-        /// The int result is the data layer's value, cast unchanged.
+        /// The int result is the data layer's value, unchanged.
         /// </summary>
         public int InsertIntoStudentHeigherSecondary(string strStudentDetailsPrimaryId, string strStudentName, string strPercentageHigher, string strSchoolInstituteHigher, string strBoardHigher, string strSelectHigherSecondary, string strPassedHigher, string strfuMarksheethigher, string strfuCertificatehigher, string PursuingHigher)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentHeigherSecondary(strStudentDetailsPrimaryId, strStudentName, strPercentageHigher, strSchoolInstituteHigher, strBoardHigher, strSelectHigherSecondary, strPassedHigher, strfuMarksheethigher, strfuCertificatehigher, PursuingHigher);
+            return mivatiastudentdel.InsertIntoStudentHeigherSecondary(strStudentDetailsPrimaryId, strStudentName, strPercentageHigher, strSchoolInstituteHigher, strBoardHigher, strSelectHigherSecondary, strPassedHigher, strfuMarksheethigher, strfuCertificatehigher, PursuingHigher);
         }
 
         public void InsertIntoTabletblStudentDocuments(string strStudentDetailsPrimaryId, string strRolePrimaryId, string strRoleName, string strLoginType, string strLoginName, string strStudentName)
@@ -183,26 +182,26 @@ namespace MivaTia.Lib
 
         public int InsertIntoStudentSeniorSecondary(string strStudentDetailsPrimaryId, string strStudentName, string strPercentageSenior, string strSchoolInstituteSenior, string strBoardSenior, string strDepartmentSenior, string strSelectSeniorSecondary, string strPassedSenior, string strfuMarksheetsenior, string strfuCertificatesenior, string strPursuingSenior)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentSeniorSecondary(strStudentDetailsPrimaryId, strStudentName, strPercentageSenior, strSchoolInstituteSenior, strBoardSenior, strDepartmentSenior, strSelectSeniorSecondary, strPassedSenior, strfuMarksheetsenior, strfuCertificatesenior, strPursuingSenior);
+            return mivatiastudentdel.InsertIntoStudentSeniorSecondary(strStudentDetailsPrimaryId, strStudentName, strPercentageSenior, strSchoolInstituteSenior, strBoardSenior, strDepartmentSenior, strSelectSeniorSecondary, strPassedSenior, strfuMarksheetsenior, strfuCertificatesenior, strPursuingSenior);
         }
 
 
         public int InsertIntoStudentGraduation(string strStudentDetailsPrimaryId, string strStudentName, string strPercentageGraduation, string strSchoolInstituteGraduation, string strUniversityNameGraduation, string strCourseNameGraduation, string strStreamDepartmentGraduation, string strSelectGraduation, string strPassedGraduation, string strSelectSettingsGraduation, string strFileUploadgraduationsem1, string strFileUploadgraduationsem2, string strFileUploadgraduationsem3, string strFileUploadgraduationsem4, string strFileUploadgraduationsem5, string strFileUploadgraduationsem6, string strFileUploadgraduationsem7, string strFileUploadgraduationsem8, string strFileUploadPravisionorsemgraduation, string strFileUploadcertificatesemgraduation, string strFileUploadgraduationyear1, string strFileUploadgraduationyear2, string strFileUploadgraduationyear3, string strFileUploadgraduationyear4, string strFileUploadDegreeYeargraduation, string strFileUploadCertificateYeargraduation, string strPursuingGraduation)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentGraduation(strStudentDetailsPrimaryId, strStudentName, strPercentageGraduation, strSchoolInstituteGraduation, strUniversityNameGraduation, strCourseNameGraduation, strStreamDepartmentGraduation, strSelectGraduation, strPassedGraduation, strSelectSettingsGraduation, strFileUploadgraduationsem1, strFileUploadgraduationsem2, strFileUploadgraduationsem3, strFileUploadgraduationsem4, strFileUploadgraduationsem5, strFileUploadgraduationsem6, strFileUploadgraduationsem7, strFileUploadgraduationsem8, strFileUploadPravisionorsemgraduation, strFileUploadcertificatesemgraduation, strFileUploadgraduationyear1, strFileUploadgraduationyear2, strFileUploadgraduationyear3, strFileUploadgraduationyear4, strFileUploadDegreeYeargraduation, strFileUploadCertificateYeargraduation, strPursuingGraduation);
+            return mivatiastudentdel.InsertIntoStudentGraduation(strStudentDetailsPrimaryId, strStudentName, strPercentageGraduation, strSchoolInstituteGraduation, strUniversityNameGraduation, strCourseNameGraduation, strStreamDepartmentGraduation, strSelectGraduation, strPassedGraduation, strSelectSettingsGraduation, strFileUploadgraduationsem1, strFileUploadgraduationsem2, strFileUploadgraduationsem3, strFileUploadgraduationsem4, strFileUploadgraduationsem5, strFileUploadgraduationsem6, strFileUploadgraduationsem7, strFileUploadgraduationsem8, strFileUploadPravisionorsemgraduation, strFileUploadcertificatesemgraduation, strFileUploadgraduationyear1, strFileUploadgraduationyear2, strFileUploadgraduationyear3, strFileUploadgraduationyear4, strFileUploadDegreeYeargraduation, strFileUploadCertificateYeargraduation, strPursuingGraduation);
         }
 
 
         public int InsertIntoStudentPostGraduation(string strStudentDetailsPrimaryId, string strStudentName, string strPercentagePostgraduation, string strSchoolInstitutePostgraduation, string strUniversityNamePostgraduation, string strCourseNamePostgraduation, string strStreamDepartmentPostgraduation, string strSelectPostGraduation, string strPassedPostgraduation, string strSelectSettingsPostGraduation, string strFileUploadPostgraduationsem1, string strFileUploadPostgraduationsem2, string strFileUploadPostgraduationsem3, string strFileUploadPostgraduationsem4, string strFileUploadPostgraduationsem5, string strFileUploadPostgraduationsem6, string strFileUploadPravisionorsemPostgraduation, string strFileUploadcertificatesemPostgraduation, string strFileUploadPostgraduationyear1, string strFileUploadPostgraduationyear2, string strFileUploadPostgraduationyear3, string strFileUploadDegreeYearPostgraduation, string strFileUploadCertificateYearPostgraduation, string PursuingPostgraduation)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentPostGraduation(strStudentDetailsPrimaryId, strStudentName, strPercentagePostgraduation, strSchoolInstitutePostgraduation, strUniversityNamePostgraduation, strCourseNamePostgraduation, strStreamDepartmentPostgraduation, strSelectPostGraduation, strPassedPostgraduation, strSelectSettingsPostGraduation, strFileUploadPostgraduationsem1, strFileUploadPostgraduationsem2, strFileUploadPostgraduationsem3, strFileUploadPostgraduationsem4, strFileUploadPostgraduationsem5, strFileUploadPostgraduationsem6, strFileUploadPravisionorsemPostgraduation, strFileUploadcertificatesemPostgraduation, strFileUploadPostgraduationyear1, strFileUploadPostgraduationyear2, strFileUploadPostgraduationyear3, strFileUploadDegreeYearPostgraduation, strFileUploadCertificateYearPostgraduation, PursuingPostgraduation);
+            return mivatiastudentdel.InsertIntoStudentPostGraduation(strStudentDetailsPrimaryId, strStudentName, strPercentagePostgraduation, strSchoolInstitutePostgraduation, strUniversityNamePostgraduation, strCourseNamePostgraduation, strStreamDepartmentPostgraduation, strSelectPostGraduation, strPassedPostgraduation, strSelectSettingsPostGraduation, strFileUploadPostgraduationsem1, strFileUploadPostgraduationsem2, strFileUploadPostgraduationsem3, strFileUploadPostgraduationsem4, strFileUploadPostgraduationsem5, strFileUploadPostgraduationsem6, strFileUploadPravisionorsemPostgraduation, strFileUploadcertificatesemPostgraduation, strFileUploadPostgraduationyear1, strFileUploadPostgraduationyear2, strFileUploadPostgraduationyear3, strFileUploadDegreeYearPostgraduation, strFileUploadCertificateYearPostgraduation, PursuingPostgraduation);
         }
 
 
 
         public int InsertIntoStudentOther(string strStudentDetailsPrimaryId, string strStudentName, string strPercentageOthers, string strSchoolInstituteOthers, string strUniversityNameOthers, string strCourseNameOthers, string strStreamDepartmentOthers, string strSelectOthers, string strPassedOthers, string strSelectSettingsOthers, string strFileUploadOthersem1, string strFileUploadOthersem2, string strFileUploadOthersem3, string strFileUploadOthersem4, string strFileUploadOthersem5, string strFileUploadOthersem6, string strFileUploadPravisionorsemOther, string strFileUploadcertificatesemOther, string strFileUploadOtheryear1, string strFileUploadOtheryear2, string strFileUploadOtheryear3, string strFileUploadDegreeYearOther, string strFileUploadCertificateYearOther, string strPursuingOthers)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentOther(strStudentDetailsPrimaryId, strStudentName, strPercentageOthers, strSchoolInstituteOthers, strUniversityNameOthers, strCourseNameOthers, strStreamDepartmentOthers, strSelectOthers, strPassedOthers, strSelectSettingsOthers, strFileUploadOthersem1, strFileUploadOthersem2, strFileUploadOthersem3, strFileUploadOthersem4, strFileUploadOthersem5, strFileUploadOthersem6, strFileUploadPravisionorsemOther, strFileUploadcertificatesemOther, strFileUploadOtheryear1, strFileUploadOtheryear2, strFileUploadOtheryear3, strFileUploadDegreeYearOther, strFileUploadCertificateYearOther, strPursuingOthers);
+            return mivatiastudentdel.InsertIntoStudentOther(strStudentDetailsPrimaryId, strStudentName, strPercentageOthers, strSchoolInstituteOthers, strUniversityNameOthers, strCourseNameOthers, strStreamDepartmentOthers, strSelectOthers, strPassedOthers, strSelectSettingsOthers, strFileUploadOthersem1, strFileUploadOthersem2, strFileUploadOthersem3, strFileUploadOthersem4, strFileUploadOthersem5, strFileUploadOthersem6, strFileUploadPravisionorsemOther, strFileUploadcertificatesemOther, strFileUploadOtheryear1, strFileUploadOtheryear2, strFileUploadOtheryear3, strFileUploadDegreeYearOther, strFileUploadCertificateYearOther, strPursuingOthers);
         }
 
 
@@ -217,37 +216,37 @@ namespace MivaTia.Lib
         /// </summary>
         public int InsertIntoStudentGeneralInfoAndPersonalProfile2(string strStudentDetailsPrimaryId, string strStudentName, string strSelectGender, string strStudentDateOfBirth, string strAddress, string strCountryName, string strStateName, string strCityName, string strZipCode, string strMobileNumber, string strEmailID, string strLoveOrhate, string strDenyAccept, string ProfileImage)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile2(strStudentDetailsPrimaryId, strStudentName, strSelectGender, strStudentDateOfBirth, strAddress, strCountryName, strStateName, strCityName, strZipCode, strMobileNumber, strEmailID, strLoveOrhate, strDenyAccept, ProfileImage);
+            return mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile2(strStudentDetailsPrimaryId, strStudentName, strSelectGender, strStudentDateOfBirth, strAddress, strCountryName, strStateName, strCityName, strZipCode, strMobileNumber, strEmailID, strLoveOrhate, strDenyAccept, ProfileImage);
         }
 
         public int InsertIntoStudentGeneralInfoAndPersonalProfile3(string strStudentDetailsPrimaryId, string strGMATScorePersonalProfile, string strFileUploadGMATESCORE, string strGREScorePersonalProfile, string strFileUploadGRESCORE, string strradiobuttonselected)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile3(strStudentDetailsPrimaryId, strGMATScorePersonalProfile, strFileUploadGMATESCORE, strGREScorePersonalProfile, strFileUploadGRESCORE, strradiobuttonselected);
+            return mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile3(strStudentDetailsPrimaryId, strGMATScorePersonalProfile, strFileUploadGMATESCORE, strGREScorePersonalProfile, strFileUploadGRESCORE, strradiobuttonselected);
         }
 
         public int InsertIntoStudentGeneralInfoAndPersonalProfile4(string strStudentDetailsPrimaryId, string strFileuploadextracaricular1, string strFileuploadextracaricular2, string strFileuploadextracaricular3, string strFileuploadextracaricular4, string strFileuploadextracaricular5)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile4(strStudentDetailsPrimaryId, strFileuploadextracaricular1, strFileuploadextracaricular2, strFileuploadextracaricular3, strFileuploadextracaricular4, strFileuploadextracaricular5);
+            return mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile4(strStudentDetailsPrimaryId, strFileuploadextracaricular1, strFileuploadextracaricular2, strFileuploadextracaricular3, strFileuploadextracaricular4, strFileuploadextracaricular5);
         }
 
         public int InsertIntoStudentGeneralInfoAndPersonalProfile5(string strStudentDetailsPrimaryId, string strFileUploadlatter1, string strFileUploadlatter2, string strFileUploadlatter3)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile5(strStudentDetailsPrimaryId, strFileUploadlatter1, strFileUploadlatter2, strFileUploadlatter3);
+            return mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile5(strStudentDetailsPrimaryId, strFileUploadlatter1, strFileUploadlatter2, strFileUploadlatter3);
         }
 
         public int InsertIntoStudentGeneralInfoAndPersonalProfile6(string strStudentDetailsPrimaryId, string strFileUploadsop1)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile6(strStudentDetailsPrimaryId, strFileUploadsop1);
+            return mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile6(strStudentDetailsPrimaryId, strFileUploadsop1);
         }
 
         public int InsertIntoStudentGeneralInfoAndPersonalProfile7(string strStudentDetailsPrimaryId, string strAchievements)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile7(strStudentDetailsPrimaryId, strAchievements);
+            return mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile7(strStudentDetailsPrimaryId, strAchievements);
         }
 
         public int InsertIntoStudentGeneralInfoAndPersonalProfile8(string strStudentDetailsPrimaryId, string strFacebookLink, string strLinkedinLink, string strGooglePlusLink, string strTwiterLink)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile8(strStudentDetailsPrimaryId, strFacebookLink, strLinkedinLink, strGooglePlusLink, strTwiterLink);
+            return mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfile8(strStudentDetailsPrimaryId, strFacebookLink, strLinkedinLink, strGooglePlusLink, strTwiterLink);
         }
 
         /// <summary>
@@ -256,22 +255,22 @@ namespace MivaTia.Lib
         /// </summary>
         public int InsertIntoStudentGeneralInfoAndPersonalProfileAndApplyUniversityCount(string strStudentDetailsPrimaryId, string strStudentName, string strStudentDateOfBirth, string strStateName, string strCityName, string strZipCode, string strMobileNumber, string strEmailID, string strLoveOrhate, string strDenyAccept, string strIELTSTOEFLPTESCOREPersonalProfile, string strGMATScorePersonalProfile, string strGREScorePersonalProfile, string strFileUploadPTESCORE, string strFileUploadGMATESCORE, string strFileUploadGRESCORE, string strSelectLevelOfStudyPersonalProfile, string strSelectAreYouEmployed, string strSelectYearOfExperiencePersonalProfile, string strFileUploadjoininglatter, string strFileUploadexplatter1, string strFileUploadexplatter2, string strFileUploadexplatter3, string strFileUploadexplatter4, string strFileUploadexplatter5, string strFileUploadlatter1, string strFileUploadlatter2, string strFileUploadlatter3, string strFileuploadextracaricular1, string strFileuploadextracaricular2, string strFileuploadextracaricular3, string strFileuploadextracaricular4, string strFileuploadextracaricular5, string strFileUploadsop1, string strFileUploadsop2, string strFileUploadsop3, string IeltsToeflPteFileType, string GmatGreFileType)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfileAndApplyUniversityCount(strStudentDetailsPrimaryId, strStudentName, strStudentDateOfBirth, strStateName, strCityName, strZipCode, strMobileNumber, strEmailID, strLoveOrhate, strDenyAccept, strIELTSTOEFLPTESCOREPersonalProfile, strGMATScorePersonalProfile, strGREScorePersonalProfile, strFileUploadPTESCORE, strFileUploadGMATESCORE, strFileUploadGRESCORE, strSelectLevelOfStudyPersonalProfile, strSelectAreYouEmployed, strSelectYearOfExperiencePersonalProfile, strFileUploadjoininglatter, strFileUploadexplatter1, strFileUploadexplatter2, strFileUploadexplatter3, strFileUploadexplatter4, strFileUploadexplatter5, strFileUploadlatter1, strFileUploadlatter2, strFileUploadlatter3, strFileuploadextracaricular1, strFileuploadextracaricular2, strFileuploadextracaricular3, strFileuploadextracaricular4, strFileuploadextracaricular5, strFileUploadsop1, strFileUploadsop2, strFileUploadsop3, IeltsToeflPteFileType, GmatGreFileType);
+            return mivatiastudentdel.InsertIntoStudentGeneralInfoAndPersonalProfileAndApplyUniversityCount(strStudentDetailsPrimaryId, strStudentName, strStudentDateOfBirth, strStateName, strCityName, strZipCode, strMobileNumber, strEmailID, strLoveOrhate, strDenyAccept, strIELTSTOEFLPTESCOREPersonalProfile, strGMATScorePersonalProfile, strGREScorePersonalProfile, strFileUploadPTESCORE, strFileUploadGMATESCORE, strFileUploadGRESCORE, strSelectLevelOfStudyPersonalProfile, strSelectAreYouEmployed, strSelectYearOfExperiencePersonalProfile, strFileUploadjoininglatter, strFileUploadexplatter1, strFileUploadexplatter2, strFileUploadexplatter3, strFileUploadexplatter4, strFileUploadexplatter5, strFileUploadlatter1, strFileUploadlatter2, strFileUploadlatter3, strFileuploadextracaricular1, strFileuploadextracaricular2, strFileuploadextracaricular3, strFileuploadextracaricular4, strFileuploadextracaricular5, strFileUploadsop1, strFileUploadsop2, strFileUploadsop3, IeltsToeflPteFileType, GmatGreFileType);
         }
 
         public DataSet GetStudentDetailsToAssignCounselorWhereCounselorDetailsPrimaryIdRadComboBox(string strCounselorDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.GetStudentDetailsToAssignCounselorWhereCounselorDetailsPrimaryIdRadComboBox(strCounselorDetailsPrimaryId);
+            return mivatiastudentdel.GetStudentDetailsToAssignCounselorWhereCounselorDetailsPrimaryIdRadComboBox(strCounselorDetailsPrimaryId);
         }
 
         public DataSet GetStudentDetailsWhereStudentDetailsPrimaryIdBindToRepeater(string strStudentDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.GetStudentDetailsWhereStudentDetailsPrimaryIdBindToRepeater(strStudentDetailsPrimaryId);
+            return mivatiastudentdel.GetStudentDetailsWhereStudentDetailsPrimaryIdBindToRepeater(strStudentDetailsPrimaryId);
         }
 
         public DataSet GetAplliedUniversity(string strStudentDetailPrimaryId, string strUniversityPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.GetAplliedUniversity(strStudentDetailPrimaryId, strUniversityPrimaryId);
+            return mivatiastudentdel.GetAplliedUniversity(strStudentDetailPrimaryId, strUniversityPrimaryId);
         }
 
         /// <summary>
@@ -280,7 +279,7 @@ namespace MivaTia.Lib
         /// </summary>
         public DataSet InsertIntoStudentDetailsSetApplyUniversityCount(string strStudentDetailsPrimaryId, string strUniversityDetailsPrimaryId, string strUniversityOfferCoursesPrimaryId, string strCourseName, string UniversityName, string UniversityApplicationAnswer1, string UniversityApplicationAnswer2, string  CourseApplicationAnswer1, string  CourseApplicationAnswer2,int StudentIntakeID,string SOP, string LOR1, string LOR2,string LOR3)
         {
-            return (DataSet)mivatiastudentdel.InsertIntoStudentDetailsSetApplyUniversityCount(strStudentDetailsPrimaryId, strUniversityDetailsPrimaryId, strUniversityOfferCoursesPrimaryId,strCourseName , UniversityName,UniversityApplicationAnswer1, UniversityApplicationAnswer2, CourseApplicationAnswer1, CourseApplicationAnswer2, StudentIntakeID, SOP, LOR1, LOR2, LOR3);
+            return mivatiastudentdel.InsertIntoStudentDetailsSetApplyUniversityCount(strStudentDetailsPrimaryId, strUniversityDetailsPrimaryId, strUniversityOfferCoursesPrimaryId,strCourseName , UniversityName,UniversityApplicationAnswer1, UniversityApplicationAnswer2, CourseApplicationAnswer1, CourseApplicationAnswer2, StudentIntakeID, SOP, LOR1, LOR2, LOR3);
         }
 
         public void InsertUniversityCliamsList(string UniversityId, string Name, string OfficalEmailID, string AreaCode, string MobileNumber, string MivaTiaServices)
@@ -290,47 +289,47 @@ namespace MivaTia.Lib
 
         public DataSet GetMyProfileProgressBar(string strStudentDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.GetMyProfileProgressBar(strStudentDetailsPrimaryId);
+            return mivatiastudentdel.GetMyProfileProgressBar(strStudentDetailsPrimaryId);
         }
 
         public DataSet GetStudentApplyNowWhereStudentApplyNowPrimaryId(string strStudentDetailsPrimaryId, string ApplicationType)
         {
-            return (DataSet)mivatiastudentdel.GetStudentApplyNowWhereStudentApplyNowPrimaryId(strStudentDetailsPrimaryId, ApplicationType);
+            return mivatiastudentdel.GetStudentApplyNowWhereStudentApplyNowPrimaryId(strStudentDetailsPrimaryId, ApplicationType);
         }
         public int InsertIntoTableStudentDocumentsFromPersonalProfileIELTSTOEFLPTEScoreDocs(string StudentDetailsPrimaryId , string strFileUploadPTESCORE, string strFileUploadPTEScore, string strradiobuttonselected)
         {
-            return (int)mivatiastudentdel.InsertIntoTableStudentDocumentsFromPersonalProfileIELTSTOEFLPTEScoreDocs(StudentDetailsPrimaryId, strFileUploadPTESCORE, strFileUploadPTEScore, strradiobuttonselected);
+            return mivatiastudentdel.InsertIntoTableStudentDocumentsFromPersonalProfileIELTSTOEFLPTEScoreDocs(StudentDetailsPrimaryId, strFileUploadPTESCORE, strFileUploadPTEScore, strradiobuttonselected);
         }
 
         public DataSet GetStudentDetailsToCounsellingCouponCode()
         {
-            return (DataSet)mivatiastudentdel.GetStudentDetailsToCounsellingCouponCode();
+            return mivatiastudentdel.GetStudentDetailsToCounsellingCouponCode();
         }
 
         public DataSet getStudentForCouponsnewstudent()
         {
-            return (DataSet)mivatiastudentdel.getStudentForCouponsnewstudent();
+            return mivatiastudentdel.getStudentForCouponsnewstudent();
         }
 
         public DataSet getStudentForCouponsforallstududent()
         {
-            return (DataSet)mivatiastudentdel.getStudentForCouponsforallstududent();
+            return mivatiastudentdel.getStudentForCouponsforallstududent();
         }
 
 
         public DataSet checkApplicationStatusP(string strStudentDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.checkApplicationStatusP(strStudentDetailsPrimaryId);
+            return mivatiastudentdel.checkApplicationStatusP(strStudentDetailsPrimaryId);
         }
 
         public DataSet StudentApplicationDetailsP(string filterType, string name, string strStudentDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.StudentApplicationDetailsP(filterType, name, strStudentDetailsPrimaryId);
+            return mivatiastudentdel.StudentApplicationDetailsP(filterType, name, strStudentDetailsPrimaryId);
         }
 
         public int UpdateStudentNotificationsP(string strStudentDetailsPrimaryId,string strUniversityDetailsPrimaryId,string strAppStatus,string strNextStep)
         {
-            return (int)mivatiastudentdel.UpdateStudentNotificationsP(strStudentDetailsPrimaryId, strUniversityDetailsPrimaryId, strAppStatus, strNextStep);
+            return mivatiastudentdel.UpdateStudentNotificationsP(strStudentDetailsPrimaryId, strUniversityDetailsPrimaryId, strAppStatus, strNextStep);
         }
 
         /// <summary>
@@ -338,42 +337,42 @@ namespace MivaTia.Lib
         /// </summary>
         public DataSet UpdateToDoP(string strStudentDetailsPrimaryId, string strUniversityDetailsPrimaryID, string strAdminResponseToDo, string strActionTakenTodo,string strSubject)
         {
-            return (DataSet)mivatiastudentdel.UpdateToDoP(strStudentDetailsPrimaryId, strUniversityDetailsPrimaryID, strAdminResponseToDo, strActionTakenTodo, strSubject);
+            return mivatiastudentdel.UpdateToDoP(strStudentDetailsPrimaryId, strUniversityDetailsPrimaryID, strAdminResponseToDo, strActionTakenTodo, strSubject);
         }
 
         public DataSet GetToDosP(string strStudentDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.GetToDosP(strStudentDetailsPrimaryId);
+            return mivatiastudentdel.GetToDosP(strStudentDetailsPrimaryId);
         }
 
         public DataSet BindAllStudentsP(string CountryCourseID,string Type)
         {
-            return (DataSet)mivatiastudentdel.BindAllStudentsP(CountryCourseID, Type);
+            return mivatiastudentdel.BindAllStudentsP(CountryCourseID, Type);
         }
 
         public DataSet GetStudentDetailsForAdminCheckP(string strStudentDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.GetStudentDetailsForAdminCheckP(strStudentDetailsPrimaryId);
+            return mivatiastudentdel.GetStudentDetailsForAdminCheckP(strStudentDetailsPrimaryId);
         }
 
         public DataSet GetStudentApplicationStatusP( string filterType)
         {
-            return (DataSet)mivatiastudentdel.GetStudentApplicationStatusP( filterType);
+            return mivatiastudentdel.GetStudentApplicationStatusP( filterType);
         }
 
         public DataSet StudentProfileLoadP(string strStudentDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.StudentProfileLoadP(strStudentDetailsPrimaryId);
+            return mivatiastudentdel.StudentProfileLoadP(strStudentDetailsPrimaryId);
         }
 
         public DataSet CheckShortlistingPaymentDetail(string StudentId)
         {
-            return (DataSet)mivatiastudentdel.CheckShortlistingPaymentDetail(StudentId);
+            return mivatiastudentdel.CheckShortlistingPaymentDetail(StudentId);
         }
 
         public DataSet CheckAlreadyAppliedForRecomm(string StudentId)
         {
-            return (DataSet)mivatiastudentdel.CheckAlreadyAppliedForRecomm(StudentId);
+            return mivatiastudentdel.CheckAlreadyAppliedForRecomm(StudentId);
         }
 
         /// <summary>
@@ -381,12 +380,12 @@ namespace MivaTia.Lib
         /// </summary>
         public DataSet StudentRecommendationP(string strStudentDetailsPrimaryId,string strUniversity,string strCourse,string strCountry)
         {
-            return (DataSet)mivatiastudentdel.StudentRecommendationP(strStudentDetailsPrimaryId,strUniversity,strCourse,strCountry);
+            return mivatiastudentdel.StudentRecommendationP(strStudentDetailsPrimaryId,strUniversity,strCourse,strCountry);
         }
 
         public DataSet GetShortListedAndCompareCountry(string strStudentDetailsPrimaryId, string strUniversityCountryDetailsPrimeryID,string Condition,string Type)
         {
-            return (DataSet)mivatiastudentdel.GetShortListedAndCompareCountry(strStudentDetailsPrimaryId , strUniversityCountryDetailsPrimeryID,Condition,Type);
+            return mivatiastudentdel.GetShortListedAndCompareCountry(strStudentDetailsPrimaryId , strUniversityCountryDetailsPrimeryID,Condition,Type);
         }
 
         /// <summary>
@@ -400,17 +399,17 @@ namespace MivaTia.Lib
 
         public DataSet GetFromtblUniversityFollowers(string strStudentDetailsPrimaryId, string strUniversityDetailsPrimeryID)
         {
-            return (DataSet)mivatiastudentdel.GetFromtblUniversityFollowers(strStudentDetailsPrimaryId, strUniversityDetailsPrimeryID);
+            return mivatiastudentdel.GetFromtblUniversityFollowers(strStudentDetailsPrimaryId, strUniversityDetailsPrimeryID);
         }
 
         public DataSet CountUniversityFollowers(string strUniversityDetailsPrimeryID)
         {
-            return (DataSet)mivatiastudentdel.CountUniversityFollowers(strUniversityDetailsPrimeryID);
+            return mivatiastudentdel.CountUniversityFollowers(strUniversityDetailsPrimeryID);
         }
 
         public DataSet BindStudentAccordingUniversistyFollowers(string strUniversityDetailsPrimeryID)
         {
-            return (DataSet)mivatiastudentdel.BindStudentAccordingUniversistyFollowers(strUniversityDetailsPrimeryID);
+            return mivatiastudentdel.BindStudentAccordingUniversistyFollowers(strUniversityDetailsPrimeryID);
         }
 
 
@@ -426,27 +425,27 @@ namespace MivaTia.Lib
 
         public int InsertIntoStudentResumeDocumentP(string strStudentDetailsPrimaryId, string strFileUploadResume)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentResumeDocumentP(strStudentDetailsPrimaryId, strFileUploadResume);
+            return mivatiastudentdel.InsertIntoStudentResumeDocumentP(strStudentDetailsPrimaryId, strFileUploadResume);
         }
 
         public DataSet ViewAllStudentsP()
         {
-            return (DataSet)mivatiastudentdel.ViewAllStudentsP();
+            return mivatiastudentdel.ViewAllStudentsP();
         }
 
         public DataSet ViewAllStudentsPs(string counsellorid)
         {
-            return (DataSet)mivatiastudentdel.ViewAllStudentsPs(counsellorid);
+            return mivatiastudentdel.ViewAllStudentsPs(counsellorid);
         }
 
         public DataSet SelectStudentDetail(string StudentId)
         {
-            return (DataSet)mivatiastudentdel.SelectStudentDetail(StudentId);
+            return mivatiastudentdel.SelectStudentDetail(StudentId);
         }
 
         public void StudentDetailsIsActive(string strStudentDetailsPrimaryId, string strIsActive)
         {
-            (mivatiastudentdel).StudentDetailsIsActive(strStudentDetailsPrimaryId, strIsActive);
+            mivatiastudentdel.StudentDetailsIsActive(strStudentDetailsPrimaryId, strIsActive);
         }
 
         public void GeneralInfo(string strStudentDetailsPrimaryId, string strStudentDateOfBirth, string strStateName, string strCityName, string strZipCode, string strMobileNumber, string strEmailID, string strLoveOrhate, string strDenyAccept, string strStudentName)
@@ -460,57 +459,57 @@ namespace MivaTia.Lib
         /// </summary>
         public DataSet  LibQuickSearchCourse(string UniversityID)
         {
-            return (DataSet) mivatiastudentdel.delQuickSearchCourse(UniversityID);
+            return mivatiastudentdel.delQuickSearchCourse(UniversityID);
         }
 
         public int workInfo(string strStudentPrimaryId, string strSelectAreYouEmployed, string strSelectYearOfExperiencePersonalProfile, string strFileUploadjoininglatter, string strFileUploadexplatter1, string strFileUploadexplatter2, string strFileUploadexplatter3, string strFileUploadexplatter4, string strFileUploadexplatter5)
         {
-            return (int)mivatiastudentdel.workInfo(strStudentPrimaryId, strSelectAreYouEmployed, strSelectYearOfExperiencePersonalProfile, strFileUploadjoininglatter, strFileUploadexplatter1, strFileUploadexplatter2, strFileUploadexplatter3, strFileUploadexplatter4, strFileUploadexplatter5);
+            return mivatiastudentdel.workInfo(strStudentPrimaryId, strSelectAreYouEmployed, strSelectYearOfExperiencePersonalProfile, strFileUploadjoininglatter, strFileUploadexplatter1, strFileUploadexplatter2, strFileUploadexplatter3, strFileUploadexplatter4, strFileUploadexplatter5);
         }
          
         public DataSet GetReceiverType(string strReceiverName)
         {
-         return   (DataSet) mivatiastudentdel.GetReceiverType(strReceiverName);
+         return mivatiastudentdel.GetReceiverType(strReceiverName);
         }
 
 
         public DataSet GetToDosForDashboard(string strStudentDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.GetToDosForDashboard(strStudentDetailsPrimaryId);
+            return mivatiastudentdel.GetToDosForDashboard(strStudentDetailsPrimaryId);
         }
         public DataSet GetAllToDosForDashboard(string strStudentDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.GetAllToDosForDashboard(strStudentDetailsPrimaryId);
+            return mivatiastudentdel.GetAllToDosForDashboard(strStudentDetailsPrimaryId);
         }
         public DataSet GetAllToDosForDashboard1(string strStudentDetailsPrimaryId,string Universityid)
         {
-            return (DataSet)mivatiastudentdel.GetAllToDosForDashboard1(strStudentDetailsPrimaryId,Universityid);
+            return mivatiastudentdel.GetAllToDosForDashboard1(strStudentDetailsPrimaryId,Universityid);
         }
 
         public DataSet getUniversityRecommendation(string strstudentID)
         {
-            return (DataSet)mivatiastudentdel.getUniversityRecommendation(strstudentID);
+            return mivatiastudentdel.getUniversityRecommendation(strstudentID);
         }
 
 
         public DataSet getAllToDo(string strstudentID)
         {
-            return (DataSet)mivatiastudentdel.getAllToDo(strstudentID);
+            return mivatiastudentdel.getAllToDo(strstudentID);
         }
 
         public DataSet CheckStudentPhone(string studID)
         {
-            return (DataSet)mivatiastudentdel.CheckStudentPhone(studID);
+            return mivatiastudentdel.CheckStudentPhone(studID);
         } 
 
         public DataSet BindStudentChatContacts(string Studentid)
         {
-            return (DataSet)mivatiastudentdel.BindStudentChatContacts(Studentid);
+            return mivatiastudentdel.BindStudentChatContacts(Studentid);
         }
 
         public DataSet GetMyAppStatus(string StudentId, string univID)
         {
-            return (DataSet)mivatiastudentdel.GetMyAppStatus(StudentId, univID);
+            return mivatiastudentdel.GetMyAppStatus(StudentId, univID);
         }
 
         /// <summary>
@@ -519,7 +518,7 @@ namespace MivaTia.Lib
         /// </summary>
         public DataSet ChangePassword(string password, string newPassword, string studentPrimaryID, out int msg)
         {
-            return (DataSet)mivatiastudentdel.ChangePassword(password, newPassword, studentPrimaryID, out msg);
+            return mivatiastudentdel.ChangePassword(password, newPassword, studentPrimaryID, out msg);
         }
 
         public void UpdateTableStudentProfilePic(string StudentId, string StudentProfilePic)
@@ -543,22 +542,22 @@ namespace MivaTia.Lib
         /// </summary>
         public int libUniversityFollow(string UnivserityId, string StudentId, bool Follow)
         {
-            return (int)mivatiastudentdel.DelUniversityFollow(UnivserityId, StudentId, Follow);
+            return mivatiastudentdel.DelUniversityFollow(UnivserityId, StudentId, Follow);
         }
 
         public int InsertScholarshipApplication(string UniversityID, string ScholarshipID, string StudentId)
         {
-            return (int)mivatiastudentdel.InsertScholarshipApplication(UniversityID, ScholarshipID, StudentId);
+            return mivatiastudentdel.InsertScholarshipApplication(UniversityID, ScholarshipID, StudentId);
         }
 
         public int Lib_Stu_Notification_insert(string StudentId,string NotificationMessage, string SenderID,string Type)
         {
-            return (int)mivatiastudentdel.Del_Stu_Notification_insert(StudentId, NotificationMessage, SenderID,Type);
+            return mivatiastudentdel.Del_Stu_Notification_insert(StudentId, NotificationMessage, SenderID,Type);
         }
 
         public DataSet LibBindNotificationOnStudent(string StudentId)
         { 
-            return (DataSet)mivatiastudentdel.DelBindNotificationOnStudent(StudentId);
+            return mivatiastudentdel.DelBindNotificationOnStudent(StudentId);
         }
 
         /// <summary>
@@ -567,32 +566,32 @@ namespace MivaTia.Lib
         /// </summary>
         public int UpdateDocumentsViaSlider(string ColumnName, string ColumnValue, string StudentId)
         {
-            return (int)mivatiastudentdel.UpdateDocumentsViaSlider(ColumnName, ColumnValue, StudentId);
+            return mivatiastudentdel.UpdateDocumentsViaSlider(ColumnName, ColumnValue, StudentId);
         }
 
         public DataSet GetProfileCompletion(string StudentId)
         {
-            return (DataSet)mivatiastudentdel.GetProfileCompletion(StudentId);
+            return mivatiastudentdel.GetProfileCompletion(StudentId);
         }
 
         public int LibUpDateTodoStatusCommnet(int ToDoId,string Comments)
         {
-            return (int)mivatiastudentdel.DelUpDateTodoStatusCommnet(ToDoId, Comments);
+            return mivatiastudentdel.DelUpDateTodoStatusCommnet(ToDoId, Comments);
         }
 
         public int insertIntoApplyNowQuestions(string UniversityApplicationAnswer1, string UniversityApplicationAnswer2, string CourseApplicationAnswer1, string CourseApplicationAnswer2, string SOP, string LOR1, string LOR2, string LOR3, string StudentDetailsPrimaryId, string UniversityDetailsPrimaryId)
         {
-            return (int)mivatiastudentdel.insertIntoApplyNowQuestions(UniversityApplicationAnswer1, UniversityApplicationAnswer2, CourseApplicationAnswer1, CourseApplicationAnswer2, SOP, LOR1, LOR2, LOR3, StudentDetailsPrimaryId, UniversityDetailsPrimaryId);
+            return mivatiastudentdel.insertIntoApplyNowQuestions(UniversityApplicationAnswer1, UniversityApplicationAnswer2, CourseApplicationAnswer1, CourseApplicationAnswer2, SOP, LOR1, LOR2, LOR3, StudentDetailsPrimaryId, UniversityDetailsPrimaryId);
         }
 
         public int insertIpAddress(string studentId, string IpAddress, string Country, string City, string Latitude, string Longitude)
         {
-            return (int)mivatiastudentdel.insertIpAddress(studentId, IpAddress, Country, City, Latitude, Longitude);
+            return mivatiastudentdel.insertIpAddress(studentId, IpAddress, Country, City, Latitude, Longitude);
         }
 
         public int insertsignupAddress(string studentId, string IpAddress, string Country, string City, string Latitude, string Longitude)
         {
-            return (int)mivatiastudentdel.insertsignupAddress(studentId, IpAddress, Country, City, Latitude, Longitude);
+            return mivatiastudentdel.insertsignupAddress(studentId, IpAddress, Country, City, Latitude, Longitude);
         }
 
         /// <summary>
@@ -601,21 +600,21 @@ namespace MivaTia.Lib
         /// </summary>
         public int insertCounsellingScheduleLib(string Status, string StudentID, string CounselorDetailsPrimaryId, string CounsellingTypeID, DateTime CounsellingStartTime, DateTime CounsellingEndTime, string Description, string CreateUser, string CounsellingCheckList, string CounsellingPaymentID, string ClassID, string PerenterUrl, string CoPerenterUrl, string RecordingUrl)
         {
-            return (int)mivatiastudentdel.insertCounsellingScheduleLib(Status, StudentID, CounselorDetailsPrimaryId, CounsellingTypeID, CounsellingStartTime, CounsellingEndTime, Description, CreateUser, CounsellingCheckList, CounsellingPaymentID, ClassID, PerenterUrl, CoPerenterUrl,RecordingUrl);
+            return mivatiastudentdel.insertCounsellingScheduleLib(Status, StudentID, CounselorDetailsPrimaryId, CounsellingTypeID, CounsellingStartTime, CounsellingEndTime, Description, CreateUser, CounsellingCheckList, CounsellingPaymentID, ClassID, PerenterUrl, CoPerenterUrl,RecordingUrl);
         }
 
         public DataSet LibBindEventsInCalendar(string CounsularType)
         { 
-            return (DataSet)mivatiastudentdel.DelBindEventsInCalendar(CounsularType);
+            return mivatiastudentdel.DelBindEventsInCalendar(CounsularType);
         }
         public DataSet LibGetFreeCounsular(string CounsularType, string EventStartDate)
         {
-            return (DataSet)mivatiastudentdel.DelGetFreeCounsular(CounsularType, EventStartDate);
+            return mivatiastudentdel.DelGetFreeCounsular(CounsularType, EventStartDate);
         }
 
         public DataSet LibGetCounsularBusyTime(string CounsellorId)
         {
-            return (DataSet)mivatiastudentdel.DelGetCounsularBusyTime(CounsellorId);
+            return mivatiastudentdel.DelGetCounsularBusyTime(CounsellorId);
         }
 
         /// <summary>
@@ -624,17 +623,17 @@ namespace MivaTia.Lib
         /// </summary>
         public SqlDataReader LibGetCounsullingTime(string StudentId)
         {
-            return (SqlDataReader)mivatiastudentdel.DelGetCounsullingTime(StudentId);
+            return mivatiastudentdel.DelGetCounsullingTime(StudentId);
         }
 
         public DataSet LibTodoDetailcount(string StudentId)
         { 
-            return (DataSet)mivatiastudentdel.DelTodoDetailcount(StudentId);
+            return mivatiastudentdel.DelTodoDetailcount(StudentId);
         }
 
         public int insertContactUS(string strCName, string strCEmail, string strCPhone, string strCSubject, string strCmsg)
         { 
-           return (int)mivatiastudentdel.insertContactUS(strCName, strCEmail, strCPhone, strCSubject, strCmsg);
+           return mivatiastudentdel.insertContactUS(strCName, strCEmail, strCPhone, strCSubject, strCmsg);
         }
 
         /// <summary>
@@ -644,20 +643,20 @@ namespace MivaTia.Lib
         /// </summary>
         public int StudentRecommendationP(string strUniversity, string strCourse, string strCountry, string strstdId, string type)
         {
-            return (int)mivatiastudentdel.StudentRecommendationP(strUniversity, strCourse, strCountry, strstdId, type);
+            return mivatiastudentdel.StudentRecommendationP(strUniversity, strCourse, strCountry, strstdId, type);
         }
 
         public DataSet BindCountryToCheckRcmndationIsExist(string strUniversityDetailsPrimeryID, string CpuntryId)
         {
-            return (DataSet)mivatiastudentdel.BindCountryToCheckRcmndationIsExist(strUniversityDetailsPrimeryID, CpuntryId);
+            return mivatiastudentdel.BindCountryToCheckRcmndationIsExist(strUniversityDetailsPrimeryID, CpuntryId);
         }
         public DataSet BindCourseToCheckRcmndationIsExist(string strUniversityDetailsPrimeryID, string CourseId)
         {
-            return (DataSet)mivatiastudentdel.BindCourseToCheckRcmndationIsExist(strUniversityDetailsPrimeryID, CourseId);
+            return mivatiastudentdel.BindCourseToCheckRcmndationIsExist(strUniversityDetailsPrimeryID, CourseId);
         }
         public DataSet BindCourseToUniversityRcmndationIsExist(string strUniversityDetailsPrimeryID, string UniversityId)
         {
-            return (DataSet)mivatiastudentdel.BindCourseToUniversityRcmndationIsExist(strUniversityDetailsPrimeryID, UniversityId);
+            return mivatiastudentdel.BindCourseToUniversityRcmndationIsExist(strUniversityDetailsPrimeryID, UniversityId);
         }
     
 
@@ -665,25 +664,23 @@ namespace MivaTia.Lib
 
         public DataSet getRecommendations(string strStudentDetailsPrimaryId)
         {
-            return (DataSet)mivatiastudentdel.getRecommendations(strStudentDetailsPrimaryId);
+            return mivatiastudentdel.getRecommendations(strStudentDetailsPrimaryId);
         }
 
         /// <summary>
-        /// Returns the data layer's CupnIfExist result. The cast to bool throws if that result is
-        /// null or not a bool.
+        /// Returns the data layer's CupnIfExist result.
         /// </summary>
         public bool Assessment_Otp(string stud_id)
         {
-            return (bool)mivatiastudentdel.CupnIfExist(stud_id);
+            return mivatiastudentdel.CupnIfExist(stud_id);
         }
 
         /// <summary>
-        /// Returns the data layer's string result for the student. The cast yields null if that
-        /// result is null.
+        /// Returns the data layer's string result for the student.
         /// </summary>
         public string Assign_Otp(string stud_id)
         {
-            return (string)mivatiastudentdel.Assign_Otp_stud(stud_id);
+            return mivatiastudentdel.Assign_Otp_stud(stud_id);
         }
 
 
@@ -692,27 +689,27 @@ namespace MivaTia.Lib
         /// </summary>
         public  SqlDataReader PaidAssessmentReport(string stud_id)
         {
-            return (SqlDataReader)mivatiastudentdel.PaidAssessment(stud_id);
+            return mivatiastudentdel.PaidAssessment(stud_id);
         }
         public int InsertIntoStudentCallDetails(string Emailid, string name, string mobileno, string url, string callid,string Date, string Time,string msg)
         {
-            return (int)mivatiastudentdel.InsertIntoStudentCallDetails(Emailid,name,mobileno,url,callid,Date,Time,msg);
+            return mivatiastudentdel.InsertIntoStudentCallDetails(Emailid,name,mobileno,url,callid,Date,Time,msg);
         }
         public DataSet insertdeletecomparisonShortlisted(string strPrimaryId, string strStudentId, string strFiledsType, string strCountryOrUniversity, string strName)
         {
-            return (DataSet)mivatiastudentdel.insertdeletecomparisonShortlisted(strPrimaryId, strStudentId, strFiledsType, strCountryOrUniversity, strName);
+            return mivatiastudentdel.insertdeletecomparisonShortlisted(strPrimaryId, strStudentId, strFiledsType, strCountryOrUniversity, strName);
         }
         public DataSet insertdeleteCoursecomparison(string strCourseId, string strStudentId)
         {
-            return (DataSet)mivatiastudentdel.insertdeleteCoursecomparison(strCourseId, strStudentId);
+            return mivatiastudentdel.insertdeleteCoursecomparison(strCourseId, strStudentId);
         }
         public DataSet insertdeleteCourseShortlist(string strCourseId, string strStudentId)
         {
-            return (DataSet)mivatiastudentdel.insertdeleteCourseShortlist(strCourseId, strStudentId);
+            return mivatiastudentdel.insertdeleteCourseShortlist(strCourseId, strStudentId);
         }
         public DataSet BindApplyNowDetails(string StudentID ,string UniversityID , string CourseID)
         {
-            return (DataSet)mivatiastudentdel.BindApplyNowDetails(StudentID, UniversityID, CourseID);
+            return mivatiastudentdel.BindApplyNowDetails(StudentID, UniversityID, CourseID);
         }
 
         /// <summary>
@@ -721,7 +718,7 @@ namespace MivaTia.Lib
         /// </summary>
         public SqlDataReader UpdateTableStudentAdminIsActiveNew(string strStudentDetailsPrimaryId, string strIsActive)
         {
-            return (SqlDataReader)mivatiastudentdel.UpdateTableStudentAdminIsActiveNew(strStudentDetailsPrimaryId, strIsActive);
+            return mivatiastudentdel.UpdateTableStudentAdminIsActiveNew(strStudentDetailsPrimaryId, strIsActive);
         }
         /// <summary>
         /// Returns an open SqlDataReader over the login result. The caller must dispose it once the
@@ -729,24 +726,23 @@ namespace MivaTia.Lib
         /// </summary>
         public SqlDataReader StudentLogin(string StudentEmail, string StudentPass, string ipaddress, string country, string city, string latitude, string longitude)
         {
-            return (SqlDataReader)mivatiastudentdel.StudentLogin(StudentEmail, StudentPass, ipaddress, country, city, latitude, longitude);
+            return mivatiastudentdel.StudentLogin(StudentEmail, StudentPass, ipaddress, country, city, latitude, longitude);
         }
 
         /// <summary>
-        /// Returns the data layer's string result for the new sign-up. The cast leaves a null
-        /// result as null.
+        /// Returns the data layer's string result for the new sign-up.
         /// </summary>
         public string StudentSignup(string StudentEmail, string StudentPass, string FirstName, string LastName, string Mobile, string createUser, string modifyUser, string Profilepic,string CountryName,string SchoolName )
         {
-            return (string)mivatiastudentdel.StudentSignup(StudentEmail, StudentPass, FirstName, LastName, Mobile, createUser, modifyUser,Profilepic,CountryName,SchoolName);
+            return mivatiastudentdel.StudentSignup(StudentEmail, StudentPass, FirstName, LastName, Mobile, createUser, modifyUser,Profilepic,CountryName,SchoolName);
         }
         public DataSet ToDoCount(string studentid,string UniversityId)
         {
-            return (DataSet)mivatiastudentdel.ToDoCount(studentid,UniversityId);
+            return mivatiastudentdel.ToDoCount(studentid,UniversityId);
         }
         public DataSet Universityquesti(string UniversityId)
         {
-            return (DataSet)mivatiastudentdel.Universityquesti(UniversityId);
+            return mivatiastudentdel.Universityquesti(UniversityId);
         }
         /// <summary>
         /// Returns JSON text, not a DataSet. The reader from the data layer is consumed and
@@ -786,27 +782,27 @@ namespace MivaTia.Lib
                    // The using block disposes the reader, and with it the connection if the reader
                    // was opened to close it. Callers must not use the reader after passing it
                    // here.
-                   using (var dataReader1 = dataReader)
+                   using (dataReader)
                    {
                        // A do/while is used because the reader is already positioned on the first
                        // result set. NextResult is called only after that set has been drained.
                        do
                        {
-                           while (dataReader1.Read())
+                           while (dataReader.Read())
                            {
                                // A fresh dictionary per row keeps rows from sharing state.
                                var dataRow = new Dictionary<string, object>();
-                               for (int iFiled = 0; iFiled < dataReader1.FieldCount; iFiled++)
+                               for (int iFiled = 0; iFiled < dataReader.FieldCount; iFiled++)
                                {
                                    // Dictionary.Add throws on a repeated key, so a result set with
                                    // two columns of the same name cannot be turned into a row.
                                    // Database NULLs come through as DBNull.Value, not null.
-                                   dataRow.Add(dataReader1.GetName(iFiled), dataReader1[iFiled]);
+                                   dataRow.Add(dataReader.GetName(iFiled), dataReader[iFiled]);
                                }
 
                                dataTableList.Add(dataRow);
                            }
-                       } while (dataReader1.NextResult());
+                       } while (dataReader.NextResult());
                    }
                }
                catch (Exception)
@@ -824,25 +820,25 @@ namespace MivaTia.Lib
 
                public DataSet CalendarEventDetailes(string k)
                {
-                   return (DataSet)mivatiastudentdel.CalendarEventDetailes(k);
+                   return mivatiastudentdel.CalendarEventDetailes(k);
                }
 
 
                public DataSet CounsellorDetails(string Counsellorid)
                {
-                   return (DataSet)mivatiastudentdel.CounsellorDetails(Counsellorid);
+                   return mivatiastudentdel.CounsellorDetails(Counsellorid);
                }
 
 
                public DataSet CounsellorDetailsforpackage(string Counsellingname)
                {
-                   return (DataSet)mivatiastudentdel.CounsellorDetailsforpackage(Counsellingname);
+                   return mivatiastudentdel.CounsellorDetailsforpackage(Counsellingname);
                }
 
 
                public DataSet GetALLcOUNSELEREMAIL()
                {
-                   return (DataSet)mivatiastudentdel.GetALLcOUNSELEREMAIL();
+                   return mivatiastudentdel.GetALLcOUNSELEREMAIL();
                }
 
 
@@ -854,7 +850,7 @@ namespace MivaTia.Lib
 
                public int UpdateCounsellingDetails(string status, string StdID, string C_ID, string C_Type, string Create_user, string P_ID, string PresenterUrl, string  recordeingUrl, string clsId, string attendeUrl, string ClasStatus)
            {
-               return (int)mivatiastudentdel.UpdateCounsellingDetails( status,  StdID,  C_ID,  C_Type, Create_user, P_ID,  PresenterUrl,  recordeingUrl,  clsId,  attendeUrl ,  ClasStatus);
+               return mivatiastudentdel.UpdateCounsellingDetails( status,  StdID,  C_ID,  C_Type, Create_user, P_ID,  PresenterUrl,  recordeingUrl,  clsId,  attendeUrl ,  ClasStatus);
            }
 
 
@@ -868,13 +864,13 @@ namespace MivaTia.Lib
 
            public DataSet StudentProfileCoCURRICULAR(string strStudentDetailsPrimaryId,string CurricularName, string CurricularStartname, string CurricularEndname, string CurricularDoc)
            {
-               return (DataSet)mivatiastudentdel.StudentProfileCoCURRICULAR(strStudentDetailsPrimaryId,CurricularName, CurricularStartname, CurricularEndname, CurricularDoc);
+               return mivatiastudentdel.StudentProfileCoCURRICULAR(strStudentDetailsPrimaryId,CurricularName, CurricularStartname, CurricularEndname, CurricularDoc);
            }
 
 
            public DataSet StudentProfileCoCURRICULARView()
            {
-               return (DataSet)mivatiastudentdel.StudentProfileCoCURRICULARView();
+               return mivatiastudentdel.StudentProfileCoCURRICULARView();
            }
 
 
@@ -896,137 +892,137 @@ namespace MivaTia.Lib
 
            public DataSet Get_CounsellorCalendarbycounselling(string counsellingTypeName)
            {
-               return (DataSet)mivatiastudentdel.Get_CounsellorCalendarbycouselling(counsellingTypeName);
+               return mivatiastudentdel.Get_CounsellorCalendarbycouselling(counsellingTypeName);
            }
 
            public DataSet StudentUniversityApllied(string StudentId)
            {
-               return (DataSet)mivatiastudentdel.StudentUniversityApllied(StudentId);
+               return mivatiastudentdel.StudentUniversityApllied(StudentId);
            }
 
 
            public DataSet bindcoumitycountfordashboard()
            {
-               return (DataSet)mivatiastudentdel.bindcoumitycountfordashboard();
+               return mivatiastudentdel.bindcoumitycountfordashboard();
            }
 
 
            public void InsertIntoRefralFrnd(string Refrid, string strStudentDetailsPrimaryId)
            {
-               (mivatiastudentdel).InsertIntoRefralFrnd(Refrid, strStudentDetailsPrimaryId);
+               mivatiastudentdel.InsertIntoRefralFrnd(Refrid, strStudentDetailsPrimaryId);
            }
 
            public void InsertRefercodeforNewStudent(string strStudentDetailsPrimaryId, string ReferCode)
            {
-               (mivatiastudentdel).InsertRefercodeforNewStudent(strStudentDetailsPrimaryId , ReferCode);
+               mivatiastudentdel.InsertRefercodeforNewStudent(strStudentDetailsPrimaryId , ReferCode);
            }
 
            public DataSet SelectReferalcode(string StudentId)
            {
-               return (DataSet)mivatiastudentdel.SelectReferalcode(StudentId);
+               return mivatiastudentdel.SelectReferalcode(StudentId);
            }
 
 
            public DataSet ViewAllStudentsReffrl()
            {
-               return (DataSet)mivatiastudentdel.ViewAllStudentsReffrl();
+               return mivatiastudentdel.ViewAllStudentsReffrl();
            }
 
            public DataSet GetCounsellingDetailHistory(string StudentID)
            {
-               return (DataSet)mivatiastudentdel.GetCounsellingDetailHistory(StudentID);
+               return mivatiastudentdel.GetCounsellingDetailHistory(StudentID);
            }
 
 
            public DataSet Counsellingdetailfoadmin()
            {
-               return (DataSet)mivatiastudentdel.Counsellingdetailfoadmin();
+               return mivatiastudentdel.Counsellingdetailfoadmin();
            }
 
 
            public DataSet Counsellingdetailfoadminthroughid(string Counsellorid)
            {
-               return (DataSet)mivatiastudentdel.Counsellingdetailfoadminthroughid(Counsellorid);
+               return mivatiastudentdel.Counsellingdetailfoadminthroughid(Counsellorid);
            }
 
            public DataSet CounsellingFeedbackview(string CounselllingId)
            {
-               return (DataSet)mivatiastudentdel.CounsellingFeedbackview(CounselllingId);
+               return mivatiastudentdel.CounsellingFeedbackview(CounselllingId);
            }
 
            public DataSet GetCounsellorDetail(string CounsellorId)
            {
-               return (DataSet)mivatiastudentdel.GetCounsellorDetail(CounsellorId);
+               return mivatiastudentdel.GetCounsellorDetail(CounsellorId);
            }
 
            public DataSet CounsellingAssign(string CounsellorId)
            {
-               return (DataSet)mivatiastudentdel.CounsellingAssign(CounsellorId);
+               return mivatiastudentdel.CounsellingAssign(CounsellorId);
            }
 
 
            public DataSet CheckStudentPackage(string StudentId)
            {
-               return (DataSet)mivatiastudentdel.CheckStudentPackage(StudentId);
+               return mivatiastudentdel.CheckStudentPackage(StudentId);
            }
 
 
            public DataSet CheckStudentPackagethroughproductid(string StudentId, string productID)
            {
-               return (DataSet)mivatiastudentdel.CheckStudentPackagethroughproductid(StudentId, productID);
+               return mivatiastudentdel.CheckStudentPackagethroughproductid(StudentId, productID);
            }
 
 
            public int userActivitydatainserted(string StudentId, string url)
            {
-               return (int)mivatiastudentdel.userActivitydatainserted(StudentId, url);
+               return mivatiastudentdel.userActivitydatainserted(StudentId, url);
            }
 
 
            public DataSet StudentActivity()
            {
-               return (DataSet)mivatiastudentdel.StudentActivity();
+               return mivatiastudentdel.StudentActivity();
            }
 
 
            public DataSet ViewAllStudentActivityList()
            {
-               return (DataSet)mivatiastudentdel.ViewAllStudentsActivityList();
+               return mivatiastudentdel.ViewAllStudentsActivityList();
            }
 
 
            public DataSet ViewStudentDashboardEnquiry(string StudentId)
            {
-               return (DataSet)mivatiastudentdel.ViewStudentDashboardEnquiry(StudentId);
+               return mivatiastudentdel.ViewStudentDashboardEnquiry(StudentId);
            }
 
 
            public DataSet ViewStudentShortListList(string StudentId)
            {
-               return (DataSet)mivatiastudentdel.ViewStudentShortListList(StudentId);
+               return mivatiastudentdel.ViewStudentShortListList(StudentId);
            }
 
 
            public DataSet ViewStudentCompareList(string StudentId)
            {
-               return (DataSet)mivatiastudentdel.ViewStudentCompareList(StudentId);
+               return mivatiastudentdel.ViewStudentCompareList(StudentId);
            }
 
 
            public DataSet ViewStudentVistedName(string StudentId)
            {
-               return (DataSet)mivatiastudentdel.ViewStudentVistedName(StudentId);
+               return mivatiastudentdel.ViewStudentVistedName(StudentId);
            }
 
 
            public DataSet UserOutsideActivity(string StudentId)
            {
-               return (DataSet)mivatiastudentdel.UserOutsideActivity(StudentId);
+               return mivatiastudentdel.UserOutsideActivity(StudentId);
            }
 
            public DataSet ViewSpeakerlist()
            {
-               return (DataSet)mivatiastudentdel.ViewSpeaker();
+               return mivatiastudentdel.ViewSpeaker();
            }
 
            public void DeleteSpeakerlist(int SpeakerId)
@@ -1036,47 +1032,47 @@ namespace MivaTia.Lib
 
            public int UpdateSpeakerlist(int id, string Name, string Designation, string About, string Photo, string spkrsocifburl, string spkrsocitwiturl, string spkrsocigplusurl, string spkrsociLnurl)
            {
-               return (int)mivatiastudentdel.UpdateSpeaker(id, Name, Designation, About, Photo, spkrsocifburl, spkrsocitwiturl, spkrsocigplusurl, spkrsociLnurl);
+               return mivatiastudentdel.UpdateSpeaker(id, Name, Designation, About, Photo, spkrsocifburl, spkrsocitwiturl, spkrsocigplusurl, spkrsociLnurl);
            }
 
            public DataSet ViewSpeakerWithId(int id)
            {
-               return (DataSet)mivatiastudentdel.ViewSpeakerWithId(id);
+               return mivatiastudentdel.ViewSpeakerWithId(id);
            }
 
            public int UpdateEventlist(string EName, string EType, string Description, string SDate, string Stime, string EDate, string Etime, string Evenue, string EgLink, string Banner, string Image, string tagid,string status ,string amount)
            {
-               return (int)mivatiastudentdel.UpdateEvent(EName, EType, Description, SDate, Stime, EDate, Etime, Evenue, EgLink,Banner, Image, tagid, status,amount);
+               return mivatiastudentdel.UpdateEvent(EName, EType, Description, SDate, Stime, EDate, Etime, Evenue, EgLink,Banner, Image, tagid, status,amount);
            }
 
            public int EventUpdatelist(int id, string EName, string EType, string Description, string SDate, string Stime, string EDate, string Etime, string Evenue, string EgLink, string Banner, string Image, string tagid,string status ,string amount)
            {
-               return (int)mivatiastudentdel.EventUpdate(id, EName, EType, Description, SDate, Stime, EDate, Etime, Evenue, EgLink,Banner, Image, tagid, status,amount);
+               return mivatiastudentdel.EventUpdate(id, EName, EType, Description, SDate, Stime, EDate, Etime, Evenue, EgLink,Banner, Image, tagid, status,amount);
            }
 
            public DataSet viewEvent()
            {
-               return (DataSet)mivatiastudentdel.ViewEvent();
+               return mivatiastudentdel.ViewEvent();
            }
 
            public DataSet ViewEventWithId(int id)
            {
-               return (DataSet)mivatiastudentdel.ViewEventWithId(id);
+               return mivatiastudentdel.ViewEventWithId(id);
            }
 
            public DataSet ViewTrack(int id)
            {
-               return (DataSet)mivatiastudentdel.ViewTrackWithId(id);
+               return mivatiastudentdel.ViewTrackWithId(id);
            }
 
            public DataSet Speakernameid()
            {
-               return (DataSet)mivatiastudentdel.Viewspeakernameid();
+               return mivatiastudentdel.Viewspeakernameid();
            }
 
            public int AddTracklist(int Eventid, string TName, string TType, string TDescription, int Speakerid, string TSDate, string TStime, string TEDate, string TEtime, string TImage, string TGlink)
            {
-               return (int)mivatiastudentdel.AddTracks(Eventid, TName, TType, TDescription, Speakerid, TSDate, TStime, TEDate, TEtime, TImage, TGlink);
+               return mivatiastudentdel.AddTracks(Eventid, TName, TType, TDescription, Speakerid, TSDate, TStime, TEDate, TEtime, TImage, TGlink);
            }
 
            public void DeleteTracklist(int TrackId)
@@ -1086,33 +1082,33 @@ namespace MivaTia.Lib
 
            public int TrackUpdatelist(int Trackid, string TName, string TType, string TDescription, int Speakerid, string TSDate, string TStime, string TEDate, string TEtime, string TImage, string TGlink)
            {
-               return (int)mivatiastudentdel.UpdateTrack(Trackid, TName, TType, TDescription, Speakerid, TSDate, TStime, TEDate, TEtime, TImage, TGlink);
+               return mivatiastudentdel.UpdateTrack(Trackid, TName, TType, TDescription, Speakerid, TSDate, TStime, TEDate, TEtime, TImage, TGlink);
            }
 
            public DataSet GetTrackEditDetail(int TrackId)
            {
-               return (DataSet)mivatiastudentdel.GetTrackEditDetail(TrackId);
+               return mivatiastudentdel.GetTrackEditDetail(TrackId);
            }
 
            public DataSet EventList()
            {
-               return (DataSet)mivatiastudentdel.ViewEventList();
+               return mivatiastudentdel.ViewEventList();
            }
 
            public DataSet EventWebinarList()
            {
-               return (DataSet)mivatiastudentdel.ViewEventWebinar();
+               return mivatiastudentdel.ViewEventWebinar();
            }
 
 
            public DataSet eventDetail(int eventid)
            {
-               return (DataSet)mivatiastudentdel.EventDetails(eventid);
+               return mivatiastudentdel.EventDetails(eventid);
            }
 
            public DataSet Speakerdetail(int Trackid)
            {
-               return (DataSet)mivatiastudentdel.SpeakerDetails(Trackid);
+               return mivatiastudentdel.SpeakerDetails(Trackid);
            }
 
 
@@ -1121,7 +1117,7 @@ namespace MivaTia.Lib
            /// </summary>
            public DataSet EventRegister(string Eventid, string Studentid)
            {
-               return (DataSet)mivatiastudentdel.RegisterEvents(Eventid, Studentid);
+               return mivatiastudentdel.RegisterEvents(Eventid, Studentid);
            }
 
            /// <summary>
@@ -1129,104 +1125,104 @@ namespace MivaTia.Lib
            /// </summary>
            public DataSet RegisterEventsforpaid(string Eventid, string Studentid)
            {
-               return (DataSet)mivatiastudentdel.RegisterEventsforpaid(Eventid, Studentid);
+               return mivatiastudentdel.RegisterEventsforpaid(Eventid, Studentid);
            }
 
 
 
            public DataSet Eventvenue(int eventId)
            {
-               return (DataSet)mivatiastudentdel.EventVenue(eventId);
+               return mivatiastudentdel.EventVenue(eventId);
            }
 
 
 
            public DataSet EventPaymentDeail(int eventId)
            {
-               return (DataSet)mivatiastudentdel.EventPaymentDetails(eventId);
+               return mivatiastudentdel.EventPaymentDetails(eventId);
            }
 
 
            public DataSet PdfList()
            {
-               return (DataSet)mivatiastudentdel.ViewPdfList();
+               return mivatiastudentdel.ViewPdfList();
            }
 
            public DataSet pdflistfordashboard()
            {
-               return (DataSet)mivatiastudentdel.pdflistfordashboard();
+               return mivatiastudentdel.pdflistfordashboard();
            }
 
            public DataSet PdfDetails(int pdfid)
            {
-               return (DataSet)mivatiastudentdel.ViewPdfDetails(pdfid);
+               return mivatiastudentdel.ViewPdfDetails(pdfid);
            }
 
            public DataSet SubPdfDetails(string pdfid,string StudentId)
            {
-               return (DataSet)mivatiastudentdel.ViewSubPdfDetails(pdfid, StudentId);
+               return mivatiastudentdel.ViewSubPdfDetails(pdfid, StudentId);
            }
 
            public DataSet SubPdfDetailsforoutside(string pdfid)
            {
-               return (DataSet)mivatiastudentdel.ViewSubPdfDetailsforOutside(pdfid);
+               return mivatiastudentdel.ViewSubPdfDetailsforOutside(pdfid);
            }
 
 
            public DataSet viewpdf()
            {
-               return (DataSet)mivatiastudentdel.ViewPdf();
+               return mivatiastudentdel.ViewPdf();
            }
 
            public DataSet AddPdfDetails(int pdfdetailid)
            {
-               return (DataSet)mivatiastudentdel.AddViewPd(pdfdetailid);
+               return mivatiastudentdel.AddViewPd(pdfdetailid);
            }
 
            public DataSet editpdfwithid(int id)
            {
-               return (DataSet)mivatiastudentdel.EditPdfWithId(id);
+               return mivatiastudentdel.EditPdfWithId(id);
            }
 
            public int addsubpdf(int pdfid, string name, string url, string size, string image)
            {
-               return (int)mivatiastudentdel.Addsubpdf(pdfid, name, url, size, image);
+               return mivatiastudentdel.Addsubpdf(pdfid, name, url, size, image);
            }
 
            public DataSet EditSubPdfDetails(int pdfdetailid)
            {
-               return (DataSet)mivatiastudentdel.EditSubPdfData(pdfdetailid);
+               return mivatiastudentdel.EditSubPdfData(pdfdetailid);
            }
 
            public DataSet ViewPdfDownloadDetailsByStudent(string Studentid)
            {
-               return (DataSet)mivatiastudentdel.ViewPdfDownloadDetailsByStudent(Studentid);
+               return mivatiastudentdel.ViewPdfDownloadDetailsByStudent(Studentid);
            }
 
            public DataSet EventRegisterDetailsByStiudent(string Studentid)
            {
-               return (DataSet)mivatiastudentdel.EventRegisterDetailsByStiudent(Studentid);
+               return mivatiastudentdel.EventRegisterDetailsByStiudent(Studentid);
            }
 
            public int Updatesubpdflist(int pdfdid, string pdfdname, string pdfdurl, string pdfdsize, string pdfdimage)
            {
-               return (int)mivatiastudentdel.Updatesubpdf(pdfdid, pdfdname, pdfdurl, pdfdsize, pdfdimage);
+               return mivatiastudentdel.Updatesubpdf(pdfdid, pdfdname, pdfdurl, pdfdsize, pdfdimage);
            }
 
            public DataSet DownloadPdf(string PdfDetailId, string Studentid)
            {
-               return (DataSet)mivatiastudentdel.PdfDownloadByStudent(PdfDetailId, Studentid);
+               return mivatiastudentdel.PdfDownloadByStudent(PdfDetailId, Studentid);
            }
 
 
            public DataSet PdfDownloadDetails()
            {
-               return (DataSet)mivatiastudentdel.ViewPdfDownloadDetails();
+               return mivatiastudentdel.ViewPdfDownloadDetails();
            }
 
            public DataSet totaldownloaders(int pdfdetailId)
            {
-               return (DataSet)mivatiastudentdel.TotalDownloaders(pdfdetailId);
+               return mivatiastudentdel.TotalDownloaders(pdfdetailId);
            }
 
            /// <summary>
@@ -1234,55 +1230,55 @@ namespace MivaTia.Lib
            /// </summary>
            public DataSet filtersonpdflist(string Columnname, string Columnvalue)
            {
-               return (DataSet)mivatiastudentdel.Pdffilter(Columnname, Columnvalue);
+               return mivatiastudentdel.Pdffilter(Columnname, Columnvalue);
 
            }
 
            public DataSet EventRegisterDetails()
            {
-               return (DataSet)mivatiastudentdel.ViewEventRegisteredDetails();
+               return mivatiastudentdel.ViewEventRegisteredDetails();
 
            }
 
            public int addpdf(string pdftitle, string pdftype, string pdfdescription, int pdfcategoryid, string pdfstatus, string pdfimage,string amount,int authorid,string tid)
            {
-               return (int)mivatiastudentdel.Addpdf(pdftitle, pdftype, pdfdescription, pdfcategoryid, pdfstatus, pdfimage,amount,authorid,tid);
+               return mivatiastudentdel.Addpdf(pdftitle, pdftype, pdfdescription, pdfcategoryid, pdfstatus, pdfimage,amount,authorid,tid);
            }
 
            public int Updatepdflist(int pdfid, string pdftitle, string pdftype, string pdfdescription, int pdfcategoryid, string pdfstatus, string pdfimage,string amount,int authorid,string tid)
            {
-               return (int)mivatiastudentdel.Updatepdf(pdfid, pdftitle, pdftype, pdfdescription, pdfcategoryid, pdfstatus, pdfimage,amount,authorid,tid);
+               return mivatiastudentdel.Updatepdf(pdfid, pdftitle, pdftype, pdfdescription, pdfcategoryid, pdfstatus, pdfimage,amount,authorid,tid);
            }
 
            public DataSet pdfauthorslist()
            {
-               return (DataSet)mivatiastudentdel.PdfAuthorsList();
+               return mivatiastudentdel.PdfAuthorsList();
            }
 
            
 
            public DataSet pdfauthordetails(int pdfid)
            {
-               return (DataSet)mivatiastudentdel.PdfAuthorDetails(pdfid);
+               return mivatiastudentdel.PdfAuthorDetails(pdfid);
            }
 
 
 
            public DataSet CheckStudentPackageDetails(string StudentID, string UniversityID)
            {
-               return (DataSet)mivatiastudentdel.CheckStudentPackageDetail(StudentID, UniversityID);
+               return mivatiastudentdel.CheckStudentPackageDetail(StudentID, UniversityID);
            }
 
 
            public DataSet InsertIntoBlogImages(string imageurl)
            {
-               return (DataSet)mivatiastudentdel.InsertIntoBlogImage(imageurl);
+               return mivatiastudentdel.InsertIntoBlogImage(imageurl);
            }
 
 
            public DataSet blogimagelist()
            {
-               return (DataSet)mivatiastudentdel.BlogImageList();
+               return mivatiastudentdel.BlogImageList();
            }
 
 
@@ -1293,60 +1289,60 @@ namespace MivaTia.Lib
            /// </summary>
            public void CounsellingFeedback(string strStudentDetailsPrimaryId, string CounsellingId, string status, int knowledge, int ability, int attitude, int connectivity, string Description)
            {
-               (mivatiastudentdel).CounsellingFeedback(strStudentDetailsPrimaryId, CounsellingId, status, knowledge, ability, attitude, connectivity, Description);
+               mivatiastudentdel.CounsellingFeedback(strStudentDetailsPrimaryId, CounsellingId, status, knowledge, ability, attitude, connectivity, Description);
            }
 
            public void CounsellingNotes(string strStudentDetailsPrimaryId, string CounsellingId, string notes, string FileUpload)
            {
-               (mivatiastudentdel).CounsellingNotes(strStudentDetailsPrimaryId, CounsellingId, notes, FileUpload);
+               mivatiastudentdel.CounsellingNotes(strStudentDetailsPrimaryId, CounsellingId, notes, FileUpload);
            }
 
 
            public DataSet CounsellingNote(string CounsellingId)
            {
-               return (DataSet)mivatiastudentdel.CounsellingNote(CounsellingId);
+               return mivatiastudentdel.CounsellingNote(CounsellingId);
            }
 
            public void ConsellingStatusinsert(string CounsellingId, string CounsellingStatus)
            {
-               (mivatiastudentdel).ConsellingStatusinsert(CounsellingId, CounsellingStatus);
+               mivatiastudentdel.ConsellingStatusinsert(CounsellingId, CounsellingStatus);
            }
 
 
            public DataSet CounsellingStatus()
            {
-               return (DataSet)mivatiastudentdel.CounsellingStatus();
+               return mivatiastudentdel.CounsellingStatus();
            }
 
            public DataSet scholarshipsList()
            {
-               return (DataSet)mivatiastudentdel.scholarshipsList();
+               return mivatiastudentdel.scholarshipsList();
            }
 
 
            public DataSet SelectUnivScolrDetail(string UnivId)
            {
-               return (DataSet)mivatiastudentdel.SelectUnivScolrDetail(UnivId);
+               return mivatiastudentdel.SelectUnivScolrDetail(UnivId);
            }
 
            public int Update_UniversityScolaarshipsLis(string scolr_name, string scolr_value, string scolr_closing_date, string scolr_course, string scolr_field, string scolr_provider, string scolr_desc, string scolr_awarde, string scolr_req_desc, string scolr_avail, string scolr_ID, string uid)
            {
-               return (int)mivatiastudentdel.Update_UniversityScolaarshipsLis(scolr_name, scolr_value, scolr_closing_date, scolr_course, scolr_field, scolr_provider, scolr_desc, scolr_awarde, scolr_req_desc, scolr_avail, scolr_ID, uid);
+               return mivatiastudentdel.Update_UniversityScolaarshipsLis(scolr_name, scolr_value, scolr_closing_date, scolr_course, scolr_field, scolr_provider, scolr_desc, scolr_awarde, scolr_req_desc, scolr_avail, scolr_ID, uid);
            }
 
            public DataSet pdftagslist()
            {
-               return (DataSet)mivatiastudentdel.PdfTagsList();
+               return mivatiastudentdel.PdfTagsList();
            }
 
            public DataSet PdftagDetails(int resourceid)
            {
-               return (DataSet)mivatiastudentdel.ViewPdfTagsDetails(resourceid);
+               return mivatiastudentdel.ViewPdfTagsDetails(resourceid);
            }
 
            public DataSet EventTagsDetails(int Eid)
            {
-               return (DataSet)mivatiastudentdel.ViewEventTagsDetails(Eid);
+               return mivatiastudentdel.ViewEventTagsDetails(Eid);
            }
 
            /// <summary>
@@ -1367,50 +1363,50 @@ namespace MivaTia.Lib
 
            public DataSet videoblogtaglist(int Eid)
            {
-               return (DataSet)mivatiastudentdel.TagvideoList(Eid);
+               return mivatiastudentdel.TagvideoList(Eid);
            }
 
 
            public int Updateprofilegeneralinfo(string Studntid, string Gender, string dateofbirth, string address, string countryname, string state, string city, string zipcode)
            {
-               return (int)mivatiastudentdel.Updateprofilegeneralinfo(Studntid, Gender, dateofbirth, address, countryname, state, city, zipcode);
+               return mivatiastudentdel.Updateprofilegeneralinfo(Studntid, Gender, dateofbirth, address, countryname, state, city, zipcode);
            }
 
 
            public int UpdateProfileWorkInfo(string Studntid, string PersonalProfileAreYouEmployed, string PersonalProfileYearOfExperience)
            {
-               return (int)mivatiastudentdel.UpdateProfileWorkInfo(Studntid, PersonalProfileAreYouEmployed, PersonalProfileYearOfExperience);
+               return mivatiastudentdel.UpdateProfileWorkInfo(Studntid, PersonalProfileAreYouEmployed, PersonalProfileYearOfExperience);
            }
 
 
            public int UpdateHigherSecondaryInfo(string Studntid, string HigherSecondaryPercentage, string HigherSecondarySchoolInstitute, string HigherSecondaryBoard, string HigherSecondaryCurrentStatus, string HigherSecondaryYearOfPassing, string HigherSecondaryExpectedYear)
            {
-               return (int)mivatiastudentdel.UpdateHigherSecondaryInfo(Studntid, HigherSecondaryPercentage, HigherSecondarySchoolInstitute, HigherSecondaryBoard, HigherSecondaryCurrentStatus, HigherSecondaryYearOfPassing, HigherSecondaryExpectedYear);
+               return mivatiastudentdel.UpdateHigherSecondaryInfo(Studntid, HigherSecondaryPercentage, HigherSecondarySchoolInstitute, HigherSecondaryBoard, HigherSecondaryCurrentStatus, HigherSecondaryYearOfPassing, HigherSecondaryExpectedYear);
            }
 
 
 
            public int UpdateSeniorSecondaryInfo(string Studntid, string SeniorSecondaryPercentage, string SeniorSecondarySchoolInstitute, string SeniorSecondaryBoard, string SeniorSecondaryStreamDepartment, string SeniorSecondaryCurrentStatus, string SeniorSecondaryYearOfPassing, string SeniorSecondaryExpectedYear)
            {
-               return (int)mivatiastudentdel.UpdateSeniorSecondaryInfo(Studntid, SeniorSecondaryPercentage, SeniorSecondarySchoolInstitute, SeniorSecondaryBoard, SeniorSecondaryStreamDepartment, SeniorSecondaryCurrentStatus, SeniorSecondaryYearOfPassing, SeniorSecondaryExpectedYear);
+               return mivatiastudentdel.UpdateSeniorSecondaryInfo(Studntid, SeniorSecondaryPercentage, SeniorSecondarySchoolInstitute, SeniorSecondaryBoard, SeniorSecondaryStreamDepartment, SeniorSecondaryCurrentStatus, SeniorSecondaryYearOfPassing, SeniorSecondaryExpectedYear);
            }
 
 
            public int UpdateGraduationInfo(string Studntid, string GraduationPercentage, string GraduationSchoolInstitute, string GraduationUniversityName, string GraduationCourseName, string GraduationStreamDepartment, string GraduationCurrentStatus, string GraduationYearOfPassing, string GraduationSetting, string GraduationExpectedYear)
            {
-               return (int)mivatiastudentdel.UpdateGraduationInfo(Studntid, GraduationPercentage, GraduationSchoolInstitute, GraduationUniversityName, GraduationCourseName, GraduationStreamDepartment, GraduationCurrentStatus, GraduationYearOfPassing, GraduationSetting, GraduationExpectedYear);
+               return mivatiastudentdel.UpdateGraduationInfo(Studntid, GraduationPercentage, GraduationSchoolInstitute, GraduationUniversityName, GraduationCourseName, GraduationStreamDepartment, GraduationCurrentStatus, GraduationYearOfPassing, GraduationSetting, GraduationExpectedYear);
            }
 
 
            public void Consellordataupdate(string CounsellingId, string Counsellorid)
            {
-               (mivatiastudentdel).Consellordataupdate(CounsellingId, Counsellorid);
+               mivatiastudentdel.Consellordataupdate(CounsellingId, Counsellorid);
            }
 
 
            public int UpdatePostGraduationInfo(string Studntid, string PostGraduationPercentage, string PostGraduationSchoolInstitute, string PostGraduationUniversityName, string PostGraduationCourseName, string PostGraduationStreamDepartment, string PostGraduationCurrentStatus, string PostGraduationYearOfPassing, string PostGraduationSetting, string PostGraduationExpectedYear)
            {
-               return (int)mivatiastudentdel.UpdatePostGraduationInfo(Studntid, PostGraduationPercentage, PostGraduationSchoolInstitute, PostGraduationUniversityName, PostGraduationCourseName, PostGraduationStreamDepartment, PostGraduationCurrentStatus, PostGraduationYearOfPassing, PostGraduationSetting, PostGraduationExpectedYear);
+               return mivatiastudentdel.UpdatePostGraduationInfo(Studntid, PostGraduationPercentage, PostGraduationSchoolInstitute, PostGraduationUniversityName, PostGraduationCourseName, PostGraduationStreamDepartment, PostGraduationCurrentStatus, PostGraduationYearOfPassing, PostGraduationSetting, PostGraduationExpectedYear);
            }
 
 
@@ -1418,31 +1414,31 @@ namespace MivaTia.Lib
            {
                // Calls ProcUpdateProfileOtherinfo on the data layer, which is named differently
                // from this method.
-               return (int)mivatiastudentdel.ProcUpdateProfileOtherinfo(Studntid, OtherPercentage, OtherSchoolInstitute, OtherUniversityName, OtherCourseName, OtherStreamDepartment, OtherCurrentStatus, OtherYearOfPassing, OtherSetting, OtherExpectedYear);
+               return mivatiastudentdel.ProcUpdateProfileOtherinfo(Studntid, OtherPercentage, OtherSchoolInstitute, OtherUniversityName, OtherCourseName, OtherStreamDepartment, OtherCurrentStatus, OtherYearOfPassing, OtherSetting, OtherExpectedYear);
            }
 
 
            public DataSet ProcProfileUploadDoc(string Studntid)
            {
-               return (DataSet)mivatiastudentdel.ProcProfileUploadDoc(Studntid);
+               return mivatiastudentdel.ProcProfileUploadDoc(Studntid);
            }
 
 
            public int UpdateGMATGRESCOREInfo(string Studntid, string GmatGreFileType, string ProfileGreScore)
            {
-               return (int)mivatiastudentdel.UpdateGMATGRESCOREInfo(Studntid, GmatGreFileType, ProfileGreScore);
+               return mivatiastudentdel.UpdateGMATGRESCOREInfo(Studntid, GmatGreFileType, ProfileGreScore);
            }
 
 
            public int UpdateIELTSGTOEFLSCOREInfo(string Studntid,string ProfileIELTSTOEFLPTEfileType,string ELTSGTOEFLSCORE)
            {
-               return (int)mivatiastudentdel.UpdateIELTSGTOEFLSCOREInfo(Studntid, ProfileIELTSTOEFLPTEfileType, ELTSGTOEFLSCORE);
+               return mivatiastudentdel.UpdateIELTSGTOEFLSCOREInfo(Studntid, ProfileIELTSTOEFLPTEfileType, ELTSGTOEFLSCORE);
            }
 
 
            public int ProfileUpdateSocialLink(string Studntid, string FacebookLink, string LinkedinLink, string GooglePlusLink, string TwiterLink)
            {
-               return (int)mivatiastudentdel.ProfileUpdateSocialLink(Studntid, FacebookLink, LinkedinLink, GooglePlusLink, TwiterLink);
+               return mivatiastudentdel.ProfileUpdateSocialLink(Studntid, FacebookLink, LinkedinLink, GooglePlusLink, TwiterLink);
            }
 
            /// <summary>
@@ -1451,51 +1447,51 @@ namespace MivaTia.Lib
            /// </summary>
            public int UpdateDataThroughQuestionanswer(string ColumnName, string ColumnValue, string StudentId,string Cardid)
            {
-               return (int)mivatiastudentdel.UpdateDataThroughQuestionanswer(ColumnName, ColumnValue, StudentId, Cardid);
+               return mivatiastudentdel.UpdateDataThroughQuestionanswer(ColumnName, ColumnValue, StudentId, Cardid);
            }
 
 
            public int UpdateHigherthrQA(string StudentID, string HigherSecondaryPercentage, string HigherSecondarySchoolInstitute, string HigherSecondaryBoard, string HigherSecondaryYearOfPassing)
            {
-               return (int)mivatiastudentdel.UpdateHigherthrQA(StudentID, HigherSecondaryPercentage, HigherSecondarySchoolInstitute, HigherSecondaryBoard, HigherSecondaryYearOfPassing);
+               return mivatiastudentdel.UpdateHigherthrQA(StudentID, HigherSecondaryPercentage, HigherSecondarySchoolInstitute, HigherSecondaryBoard, HigherSecondaryYearOfPassing);
            }
 
 
            public int UpdateseniorthrQA(string StudentID, string SeniorSecondaryPercentage, string SeniorSecondaryStreamDepartment, string SeniorSecondaryBoard, string SeniorSecondaryYearOfPassing)
            {
-               return (int)mivatiastudentdel.UpdateseniorthrQA(StudentID, SeniorSecondaryPercentage, SeniorSecondaryStreamDepartment, SeniorSecondaryBoard, SeniorSecondaryYearOfPassing);
+               return mivatiastudentdel.UpdateseniorthrQA(StudentID, SeniorSecondaryPercentage, SeniorSecondaryStreamDepartment, SeniorSecondaryBoard, SeniorSecondaryYearOfPassing);
            }
 
 
            public int UnderGraduationthrQA(string StudentID, string GraduationPercentage, string GraduationUniversityName, string GraduationCourseName, string GraduationYearOfPassing)
            {
-               return (int)mivatiastudentdel.UnderGraduationthrQA(StudentID, GraduationPercentage, GraduationUniversityName, GraduationCourseName, GraduationYearOfPassing);
+               return mivatiastudentdel.UnderGraduationthrQA(StudentID, GraduationPercentage, GraduationUniversityName, GraduationCourseName, GraduationYearOfPassing);
            }
 
 
            public int PostGraduationthrQA(string StudentID, string PostGraduationPercentage, string PostGraduationUniversityName, string PostGraduationCourseName, string PostGraduationYearOfPassing)
            {
-               return (int)mivatiastudentdel.PostGraduationthrQA(StudentID, PostGraduationPercentage, PostGraduationUniversityName, PostGraduationCourseName, PostGraduationYearOfPassing);
+               return mivatiastudentdel.PostGraduationthrQA(StudentID, PostGraduationPercentage, PostGraduationUniversityName, PostGraduationCourseName, PostGraduationYearOfPassing);
            }
 
            public int UpdateWorkExeperiencethrQA(string StudentID, string PersonalProfileAreYouEmployed, string PersonalProfileYearOfExperience)
            {
-               return (int)mivatiastudentdel.UpdateWorkExeperiencethrQA(StudentID, PersonalProfileAreYouEmployed, PersonalProfileYearOfExperience);
+               return mivatiastudentdel.UpdateWorkExeperiencethrQA(StudentID, PersonalProfileAreYouEmployed, PersonalProfileYearOfExperience);
            }
 
            public int UpdateCurrentlyEmployedthrQA(string StudentID, string CurrentCompanyName, string Designation, string TimeDurationTo, string TimeDurationFrom)
            {
-               return (int)mivatiastudentdel.UpdateCurrentlyEmployedthrQA(StudentID, CurrentCompanyName, Designation, TimeDurationTo, TimeDurationFrom);
+               return mivatiastudentdel.UpdateCurrentlyEmployedthrQA(StudentID, CurrentCompanyName, Designation, TimeDurationTo, TimeDurationFrom);
            }
 
            public int UpdateothercoursethrQA(string Studntid, string OtherYearOfPassing, string OtherCourseDuration, string OtherCourseName, string OtherSchoolInstitute, string otherpercentage)
            {
-               return (int)mivatiastudentdel.UpdateothercoursethrQA(Studntid, OtherYearOfPassing, OtherCourseDuration, OtherCourseName, OtherSchoolInstitute,otherpercentage);
+               return mivatiastudentdel.UpdateothercoursethrQA(Studntid, OtherYearOfPassing, OtherCourseDuration, OtherCourseName, OtherSchoolInstitute,otherpercentage);
            }
 
            public DataSet showprofileQuestioncard(string Studntid)
            {
-               return (DataSet)mivatiastudentdel.showprofileQuestioncard(Studntid);
+               return mivatiastudentdel.showprofileQuestioncard(Studntid);
            }
 
 
@@ -1504,19 +1500,19 @@ namespace MivaTia.Lib
            /// </summary>
            public void updatecardprofileqa(string Studntid, string cardid)
            {
-               (mivatiastudentdel).updatecardprofile(Studntid, cardid);
+               mivatiastudentdel.updatecardprofile(Studntid, cardid);
            }
 
 
            public void deletedataAchievement(string StudentId, string AchievementName)
            {
-               (mivatiastudentdel).deletedataAchievement(StudentId, AchievementName);
+               mivatiastudentdel.deletedataAchievement(StudentId, AchievementName);
            }
 
 
            public void Counselordataupdateforstudent(string StudentID, string Counsellorid)
            {
-               (mivatiastudentdel).Counselordataupdateforstudent(StudentID, Counsellorid);
+               mivatiastudentdel.Counselordataupdateforstudent(StudentID, Counsellorid);
            }
 
 
