@@ -11,10 +11,8 @@ namespace MivaTia.Lib
     /// </summary>
     public class MivaTiaCounsellingLib
     {
-        // Fields
         private MivaTiaCounsellingDel mivatiacounsellingdel = new MivaTiaCounsellingDel();
 
-        // Methods
         public int deletecoupon(string id)
         {
             return this.mivatiacounsellingdel.deletecoupon(id);

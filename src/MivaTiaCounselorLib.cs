@@ -10,10 +10,8 @@ namespace MivaTia.Lib
     /// </summary>
     public class MivaTiaCounselorLib
     {
-        // Fields
         private MivaTiaCounselorDel mivatiacounselordel = new MivaTiaCounselorDel();
 
-        // Methods
         public void AddCounselorassignDetail(string Counselorid, int assignid)
         {
             this.mivatiacounselordel.InsertCounselorAssignDetail(Counselorid, assignid);

@@ -10,10 +10,8 @@ namespace MivaTia.Lib
     /// </summary>
     public class MivatiaAllUniversityPanelLib
     {
-        // Fields
         private MivaTiaAllUniversityPanelDel mivaTiaAllUniversityPanelDel = new MivaTiaAllUniversityPanelDel();
 
-        // Methods
         public int AddAbout(string universityid, string about, string finance, string career)
         {
             return this.mivaTiaAllUniversityPanelDel.InsertAbout(universityid, about, finance, career);
